@@ -1,0 +1,16 @@
+using UnityEngine;
+
+namespace LuaFramework {
+    public class Manager : Base
+    {
+        /// <summary>
+        /// Empty by default, so subclasses can override and call base with no effect.
+        /// </summary>
+        protected virtual void Start()
+        {
+        }
+        protected virtual void Update()
+        {
+        }
+    }
+}
