@@ -6,7 +6,7 @@ using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
 public class GZipCompresser : Singleton<GZipCompresser>
 {
     public static ThreadJob CompressAsync(byte[] uncompressedData) {
-        var job = new ThreadJob();
+        var job = new ThreadJob(-1, null);
         System.Threading.Tasks.Task.Run(() => {
             var outStream = new MemoryStream();
             GZipOutputStream s = new GZipOutputStream(outStream);

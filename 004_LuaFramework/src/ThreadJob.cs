@@ -84,7 +84,8 @@ public class ThreadJob : IEnumerator
 
     /// <summary>
     /// Cancel sets the flags without taking the mutex. Abort throws ThreadStateException when the
-    /// thread is in a state that cannot be aborted; that is ignored so Cancel still marks the job
+    /// thread is in a state that cannot be aborted, and PlatformNotSupportedException on .NET,
+    /// where the worker then runs to its end; both are ignored so Cancel still marks the job
     /// finished.
     /// </summary>
     public void Cancel()
@@ -93,8 +94,9 @@ public class ThreadJob : IEnumerator
         this._canceled = true;
         try
         {
-            thread.Abort();
+            thread?.Abort();
         }
         catch (ThreadStateException) { }
+        catch (System.PlatformNotSupportedException) { }
     }
 }
