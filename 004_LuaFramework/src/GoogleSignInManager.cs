@@ -70,7 +70,8 @@ public class GoogleSignInManager : ISignInManager  {
     }
 
     /// <summary>
-    /// On platforms other than Android, nothing clears isLogging, because no callback arrives.
+    /// On platforms other than Android, the Google Sign-In plugin signs in and its task ends in
+    /// OnAuthenticationFinished.
     /// </summary>
     public void Login()
     {
@@ -83,6 +84,10 @@ public class GoogleSignInManager : ISignInManager  {
                 jc.CallStatic("login");
             }
             Debug.Log("LoginGoogleBack");
+        }
+        else
+        {
+            GoogleSignIn.DefaultInstance.SignIn().ContinueWith(OnAuthenticationFinished);
         }
     }
 
@@ -180,13 +185,13 @@ public class GoogleSignInManager : ISignInManager  {
         }
         else
         {
-            return false;
+            return LoggedIn;
         }
         
     }
 
     /// <summary>
-    /// This does not clear the cached token or UserID. LogoutCallBack does that.
+    /// LogoutCallBack clears the cached token and UserID.
     /// </summary>
     public void Logout()
     {
@@ -199,6 +204,7 @@ public class GoogleSignInManager : ISignInManager  {
             }
         }
         PlayerPrefs.SetInt("G_LOGIN", 0);
+        LogoutCallBack();
     }
 
 

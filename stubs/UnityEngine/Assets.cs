@@ -136,6 +136,12 @@ namespace UnityEngine
         public void Apply(bool updateMipmaps = true, bool makeNoLongerReadable = false)
         {
         }
+
+        /// <summary>Reads the screen into the texture; with no renderer the screen is blank, so the
+        /// texture stays blank.</summary>
+        public void ReadPixels(Rect source, int destX, int destY)
+        {
+        }
     }
 
     public sealed class Sprite : Object

@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.Debug: writes to the console.
+// Stand-in for the engine's UnityEngine.Debug: writes to the console; and StackTraceUtility.
 using System;
 
 namespace UnityEngine
@@ -23,6 +23,14 @@ namespace UnityEngine
         public static void LogException(Exception exception)
         {
             Console.Error.WriteLine(exception);
+        }
+    }
+
+    public static class StackTraceUtility
+    {
+        public static string ExtractStackTrace()
+        {
+            return Environment.StackTrace;
         }
     }
 }
