@@ -102,6 +102,7 @@ public static class FcmManager
     public static void OnTokenReceived(object sender, TokenReceivedEventArgs token)
     {
         Token = token.Token;
+        PushMessageManager.Token = token.Token;
         Debug.Log("Received Registration Token: " + token.Token);
     }
 

@@ -42,7 +42,7 @@ public static class PushMessageManager
     }
 
     /// <summary>
-    /// This field is set separately from FcmManager.Token.
+    /// A token refreshed later reaches Token through FcmManager.OnTokenReceived.
     /// </summary>
     private static void OnTokenReceived(string token)
     {
