@@ -53,7 +53,7 @@ namespace LuaInterface
                 case LUA_TNUMBER: return !t.IsEnum && Type.GetTypeCode(t) >= TypeCode.SByte && Type.GetTypeCode(t) <= TypeCode.Decimal;
                 case LUA_TSTRING: return t == typeof(string) || t == typeof(byte[]);
                 case LUA_TBOOLEAN: return t == typeof(bool);
-                case LUA_TTABLE: return t == typeof(LuaTable) || t.IsArray;
+                case LUA_TTABLE: return t == typeof(LuaTable) || (t.IsArray && t != typeof(byte[]));
                 case LUA_TFUNCTION: return t == typeof(LuaFunction) || typeof(Delegate).IsAssignableFrom(t);
                 case LUA_TUSERDATA: return LuaState.Get(L).TryGetObject(L, pos, out object o) && t.IsInstanceOfType(o);
                 default: return false;
