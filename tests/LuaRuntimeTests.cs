@@ -53,6 +53,22 @@ public class LuaRuntimeTests
     }
 
     [Fact]
+    public void LuaFunctionsBecomeDelegatesThatPassSelfAndArguments()
+    {
+        if (!DelegateFactory.dict.ContainsKey(typeof(Action))) DelegateFactoryImpl.Register();
+        using var L = Open();
+        L.DoString(@"
+            t = { k = 10 }
+            function t:ease(time, duration, a, p) return self.k + time end
+            function rev(u, m, r, q, s, f, av, rv, dv, sid, data) got = u .. m .. dv .. sid .. data end");
+        var ease = (DG.Tweening.EaseFunction)DelegateTraits<DG.Tweening.EaseFunction>.Create(L.DoString<LuaFunction>("return t.ease"), L.DoString<LuaTable>("return t"));
+        Assert.Equal(12.5f, ease(2.5f, 1, 0, 0));
+        var rev = (Network.TcpChannel.OnRevDataDelegate)DelegateTraits<Network.TcpChannel.OnRevDataDelegate>.Create(L.DoString<LuaFunction>("return rev"));
+        rev(1, 2, 3, 4, 5, 6, 7, 8, 9, "s", new LuaByteBuffer(new byte[] { 97, 98, 99 }, 2));
+        Assert.Equal("129sab", L.DoString<string>("return got"));
+    }
+
+    [Fact]
     public void CallReachesGlobalLuaFunctions()
     {
         using var L = Open();

@@ -59,8 +59,8 @@ class DG_Tweening_Core_DOGetter_UnityEngine_Rect_Event
     }
 
     /// <summary>
-    /// Bound by the factory when flag is true. Unlike Call it pushes no self table, so the Lua
-    /// function receives only the call's own arguments.
+    /// Bound by the factory when flag is true. It always pushes the self table first, so the Lua
+    /// function receives self before the call's own arguments, as with a colon call.
     /// </summary>
     public UnityEngine.Rect CallWithSelf()
     {
@@ -68,6 +68,7 @@ class DG_Tweening_Core_DOGetter_UnityEngine_Rect_Event
         int free = ToLuaOut.BeginUnPack();
         int oldTop = LuaDLL.lua_gettop(L);
         func.BeginPCall();
+        ToLua.Push(L, self);
         func.PCall(); UnityEngine.Rect ret = default(UnityEngine.Rect);
         ToLua.CheckObject(L, oldTop + 1, out ret);
         ToLuaOut.EndUnPack(free);
@@ -189,6 +190,7 @@ class DG_Tweening_Core_DOSetter_UnityEngine_Rect_Event
         IntPtr L = func.GetLuaState();
         int free = ToLuaOut.BeginUnPack();
         func.BeginPCall();
+        ToLua.Push(L, self);
         ToLua.Push(L, (UnityEngine.Rect)param0);
         func.PCall();
         ToLuaOut.EndUnPack(free);
@@ -289,6 +291,7 @@ class DG_Tweening_Core_DOGetter_UnityEngine_RectOffset_Event
         int free = ToLuaOut.BeginUnPack();
         int oldTop = LuaDLL.lua_gettop(L);
         func.BeginPCall();
+        ToLua.Push(L, self);
         func.PCall(); UnityEngine.RectOffset ret = default(UnityEngine.RectOffset);
         ToLua.CheckObject(L, oldTop + 1, out ret);
         ToLuaOut.EndUnPack(free);
@@ -386,6 +389,7 @@ class DG_Tweening_Core_DOSetter_UnityEngine_RectOffset_Event
         IntPtr L = func.GetLuaState();
         int free = ToLuaOut.BeginUnPack();
         func.BeginPCall();
+        ToLua.Push(L, self);
         ToLua.Push(L, param0);
         func.PCall();
         ToLuaOut.EndUnPack(free);
@@ -481,6 +485,7 @@ class DG_Tweening_TweenCallback_int_Event
         IntPtr L = func.GetLuaState();
         int free = ToLuaOut.BeginUnPack();
         func.BeginPCall();
+        ToLua.Push(L, self);
         LuaDLL.lua_pushnumber(L, param0);
         func.PCall();
         ToLuaOut.EndUnPack(free);
@@ -588,6 +593,7 @@ class DG_Tweening_EaseFunction_Event
         int free = ToLuaOut.BeginUnPack();
         int oldTop = LuaDLL.lua_gettop(L);
         func.BeginPCall();
+        ToLua.Push(L, self);
         LuaDLL.lua_pushnumber(L, param0);
         LuaDLL.lua_pushnumber(L, param1);
         LuaDLL.lua_pushnumber(L, param2);
@@ -689,6 +695,7 @@ class UnityEngine_Camera_CameraCallback_Event
         IntPtr L = func.GetLuaState();
         int free = ToLuaOut.BeginUnPack();
         func.BeginPCall();
+        ToLua.Push(L, self);
         ToLua.Push(L, param0);
         func.PCall();
         ToLuaOut.EndUnPack(free);
@@ -783,6 +790,7 @@ class UnityEngine_RectTransform_ReapplyDrivenProperties_Event
         IntPtr L = func.GetLuaState();
         int free = ToLuaOut.BeginUnPack();
         func.BeginPCall();
+        ToLua.Push(L, self);
         ToLua.Push(L, param0);
         func.PCall();
         ToLuaOut.EndUnPack(free);
@@ -881,6 +889,7 @@ class UnityEngine_Application_AdvertisingIdentifierCallback_Event
         IntPtr L = func.GetLuaState();
         int free = ToLuaOut.BeginUnPack();
         func.BeginPCall();
+        ToLua.Push(L, self);
         ToLua.Push(L, param0);
         LuaDLL.lua_pushboolean(L, param1);
         ToLua.Push(L, param2);
@@ -978,6 +987,7 @@ class UnityEngine_Application_LowMemoryCallback_Event
         IntPtr L = func.GetLuaState();
         int free = ToLuaOut.BeginUnPack();
         func.BeginPCall();
+        ToLua.Push(L, self);
         func.PCall();
         ToLuaOut.EndUnPack(free);
         func.EndPCall();
@@ -1074,6 +1084,7 @@ class UnityEngine_Application_LogCallback_Event
         IntPtr L = func.GetLuaState();
         int free = ToLuaOut.BeginUnPack();
         func.BeginPCall();
+        ToLua.Push(L, self);
         ToLua.Push(L, param0);
         ToLua.Push(L, param1);
         ToLua.Push(L, param2);
@@ -1169,6 +1180,7 @@ class System_Action_bool_Event
         IntPtr L = func.GetLuaState();
         int free = ToLuaOut.BeginUnPack();
         func.BeginPCall();
+        ToLua.Push(L, self);
         LuaDLL.lua_pushboolean(L, param0);
         func.PCall();
         ToLuaOut.EndUnPack(free);
@@ -1268,6 +1280,7 @@ class System_Func_bool_Event
         int free = ToLuaOut.BeginUnPack();
         int oldTop = LuaDLL.lua_gettop(L);
         func.BeginPCall();
+        ToLua.Push(L, self);
         func.PCall(); bool ret = LuaDLL.lua_toboolean(L, 1);
         ToLuaOut.EndUnPack(free);
         func.EndPCall();
@@ -1367,6 +1380,7 @@ class System_Action_UnityEngine_PhysicsScene_Unity_Collections_NativeArray_Unity
         IntPtr L = func.GetLuaState();
         int free = ToLuaOut.BeginUnPack();
         func.BeginPCall();
+        ToLua.Push(L, self);
         ToLua.Push(L, param0);
         ToLua.PushValue(L, param1);
         func.PCall();
@@ -1464,6 +1478,7 @@ class UnityEngine_AudioClip_PCMReaderCallback_Event
         IntPtr L = func.GetLuaState();
         int free = ToLuaOut.BeginUnPack();
         func.BeginPCall();
+        ToLua.Push(L, self);
         LuaDLL.tolua_pusharray(L, param0);
         func.PCall();
         ToLuaOut.EndUnPack(free);
@@ -1559,6 +1574,7 @@ class UnityEngine_AudioClip_PCMSetPositionCallback_Event
         IntPtr L = func.GetLuaState();
         int free = ToLuaOut.BeginUnPack();
         func.BeginPCall();
+        ToLua.Push(L, self);
         LuaDLL.lua_pushnumber(L, param0);
         func.PCall();
         ToLuaOut.EndUnPack(free);
@@ -1654,6 +1670,7 @@ class System_Action_UnityEngine_AsyncOperation_Event
         IntPtr L = func.GetLuaState();
         int free = ToLuaOut.BeginUnPack();
         func.BeginPCall();
+        ToLua.Push(L, self);
         ToLua.Push(L, param0);
         func.PCall();
         ToLuaOut.EndUnPack(free);
@@ -1750,6 +1767,7 @@ class UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngi
         IntPtr L = func.GetLuaState();
         int free = ToLuaOut.BeginUnPack();
         func.BeginPCall();
+        ToLua.Push(L, self);
         ToLua.Push(L, param0);
         ToLua.Push(L, param1);
         func.PCall();

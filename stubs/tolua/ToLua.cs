@@ -80,6 +80,7 @@ namespace LuaInterface
             {
                 if (tt != typeof(float) && tt != typeof(decimal)) d = Math.Truncate(d);
                 if (tt.IsEnum) return (T)Enum.ToObject(tt, (long)d);
+                if (tt == typeof(char)) return (T)(object)(char)d;
                 o = d;
             }
             return (T)Convert.ChangeType(o, tt);
