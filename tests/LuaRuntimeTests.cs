@@ -69,6 +69,19 @@ public class LuaRuntimeTests
     }
 
     [Fact]
+    public void RequireAndDoFileReadTheLuaFolder()
+    {
+        string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "lua-" + Guid.NewGuid());
+        System.IO.Directory.CreateDirectory(System.IO.Path.Combine(dir, "Lua", "m"));
+        System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "Lua", "m", "x.lua"), "return { v = '\u00e9' }");
+        System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "Lua", "main.lua"), "main = require('m.x').v");
+        UnityEngine.Application.dataPath = dir;
+        using var L = Open();
+        L.DoFile("main.lua");
+        Assert.Equal("\u00e9", L.DoString<string>("return main"));
+    }
+
+    [Fact]
     public void CallReachesGlobalLuaFunctions()
     {
         using var L = Open();
