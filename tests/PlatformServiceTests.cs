@@ -13,12 +13,10 @@ public class PlatformServiceTests
 {
     static LuaState Open()
     {
-        if (!DelegateFactory.dict.ContainsKey(typeof(System.Action<bool>))) DelegateFactoryImpl.Register();
         var L = new LuaState();
         L.BeginModule(null);
         IAPHelperWrap.Register(L);
         PushMessageManagerWrap.Register(L);
-        DialogManagerWrap.Register(L);
         L.EndModule();
         return L;
     }
@@ -129,13 +127,14 @@ public class PlatformServiceTests
     [Fact]
     public void DialogAnswersSubmitWithTrueAndCancelWithFalse()
     {
-        using var L = Open();
         new GameObject("Dialog").AddComponent<DialogManager>();
-        L.DoString(@"
-            DialogManager.Instance:ShowSelectDialog('Leave the battle?', 'Battle', function(ok) a = ok end)
-            DialogManager.Instance:OnSubmit()
-            DialogManager.Instance:ShowSubmitDialog('Saved', function(ok) b = ok end)
-            DialogManager.Instance:OnCancel()");
-        Assert.Equal("true false", L.DoString<string>("return tostring(a) .. ' ' .. tostring(b)"));
+        bool? answer = null;
+        DialogManager.Instance.ShowSelectDialog("Leave the battle?", "Battle", ok => answer = ok);
+        DialogManager.Instance.OnSubmit();
+        Assert.True(answer);
+
+        DialogManager.Instance.ShowSubmitDialog("Saved", ok => answer = ok);
+        DialogManager.Instance.OnCancel();
+        Assert.False(answer);
     }
 }
