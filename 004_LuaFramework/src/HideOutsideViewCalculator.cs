@@ -27,13 +27,15 @@ public struct HideOutsideViewCalculator : IJobParallelFor
 
         var clipPos = math.mul(projectionMatrix, math.mul( viewMatrix, new float4( world , 1) ));
 
-        // After this divide, points behind the camera, where w is negative, come out mirrored.
+        // Points behind the camera, where w is negative, would come out mirrored by the divide, so
+        // they count as outside.
+        var inFront = clipPos.w > 0;
         clipPos /= clipPos.w; // perspective devide
         clipPos.xy = (clipPos.xy + 1.0f) / 2.0f; // Map range from [-1, 1] to [0, 1]
 
         // 这里用NDC坐标判断是否在可见范围内
-        outputs[index] = 
-                clipPos.x > -marginRate.x
+        outputs[index] = inFront
+                && clipPos.x > -marginRate.x
                 && clipPos.x < 1.0f + marginRate.x
                 && clipPos.y > -marginRate.y
                 && clipPos.y < 1.0f + marginRate.y;

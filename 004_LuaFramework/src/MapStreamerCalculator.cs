@@ -260,16 +260,16 @@ public static partial class MapStreamerCalculator
             }
 
             // TO MAX
-            if (math.abs(a3.x - o4.x) + math.abs(a5.x - o6.x) + math.abs(a3.x - o6.x) +
-                math.abs(a5.x - o4.x) < 5.0f * blockSize)
+            if (math.abs(a3.x - o0.x) + math.abs(a5.x - o2.x) + math.abs(a3.x - o2.x) +
+                math.abs(a5.x - o0.x) < 5.0f * blockSize)
             {
                 isBlockVisible = true;
                 blockVisibility[blockIndex] = isBlockVisible;
                 return;
             }
 
-            if (math.abs(a5.x - o5.x) + math.abs(a3.x - o7.x) + math.abs(a5.x - o7.x) +
-                math.abs(a3.x - o5.x) < 5.0f * blockSize)
+            if (math.abs(a5.x - o1.x) + math.abs(a3.x - o3.x) + math.abs(a5.x - o3.x) +
+                math.abs(a3.x - o1.x) < 5.0f * blockSize)
             {
                 isBlockVisible = true;
                 blockVisibility[blockIndex] = isBlockVisible;

@@ -33,7 +33,7 @@ public struct UIFollow3DGoCalculator : IJobParallelFor
 
         clipPos /= clipPos.w; // perspective devide
         // The UI matrix is inverted for every element on every run.
-        var vpNDC = math.mul(math.inverse(uiCameraPMatrix * uicameraVMatrix), clipPos);
+        var vpNDC = math.mul(math.inverse(math.mul(uiCameraPMatrix, uicameraVMatrix)), clipPos);
         vpNDC /= vpNDC.w;
 
         var rectNormalizedPos = math.mul(rectWorldToLocalMatrix, vpNDC);
