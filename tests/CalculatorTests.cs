@@ -1,3 +1,4 @@
+using LuaInterface;
 using UnityEngine;
 using Xunit;
 
@@ -70,5 +71,32 @@ public class CalculatorTests
         Vector3 local = follow.transform.localPosition;
         Assert.Equal(2 - 3 + 5, local.x, 3);
         Assert.Equal(3 + 1 - 1 - 5, local.y, 3);
+    }
+
+    [Fact]
+    public void LuaReachesTheCalculatorsThroughTheirWraps()
+    {
+        using var L = new LuaState();
+        L.BeginModule(null);
+        MapStreamerCalculatorWrap.Register(L);
+        HideOutsideViewWrap.Register(L);
+        L.EndModule();
+        L.DoString(@"
+            function blocks(camera) visible = MapStreamerCalculator.DoCalculateMapBlockVisibility(camera, 20, 20, 10) end
+            function watch(view, camera) view.viewCamera = camera view.marginRate = { x = 0.1, y = 0.1 } end
+            function hide(view, target) view.target = target end");
+        var camera = NewCamera(new Vector3(100, 10, 100), Quaternion.Euler(90, 0, 0));
+        L.Call("blocks", camera);
+        bool[] visible = L.DoString<bool[]>("return visible");
+        Assert.True(visible[9 * 20 + 9] && !visible[0]);
+
+        var view = new GameObject("view").AddComponent<HideOutsideView>();
+        view.transform.position = new Vector3(0, 0, 300);
+        var target = new GameObject("target");
+        L.Call("watch", view, camera);
+        L.Call("hide", view, target);
+        EngineLoop.Frame();
+        Assert.Equal(0.1f, view.marginRate.y);
+        Assert.False(target.activeSelf);
     }
 }

@@ -1,0 +1,95 @@
+using System;
+using LuaInterface;
+using Xunit;
+
+public class LuaRuntimeTests
+{
+    /// <summary>Opens a state and registers the wraps the tests use as LuaBinder.Bind does.</summary>
+    static LuaState Open()
+    {
+        var L = new LuaState();
+        L.BeginModule(null);
+        BinutilsWrap.Register(L);
+        L.BeginModule("System");
+        L.BeginModule("IO");
+        System_IO_PathWrap.Register(L);
+        L.EndModule();
+        L.BeginModule("Collections");
+        L.BeginModule("Generic");
+        System_Collections_Generic_Dictionary_string_objectWrap.Register(L);
+        L.EndModule();
+        L.EndModule();
+        L.EndModule();
+        L.EndModule();
+        return L;
+    }
+
+    [Fact]
+    public void LuaCallsWrappedMethodsPropertiesAndIndexers()
+    {
+        using var L = Open();
+        Assert.Equal(Binutils.HexDump("AB") + "|" + System.IO.Path.Combine("a", "b"),
+            L.DoString<string>("return Binutils.HexDump('AB') .. '|' .. System.IO.Path.Combine('a', 'b')"));
+        Assert.Equal("2 5 x true", L.DoString<string>(@"
+            local d = System.Collections.Generic.Dictionary_string_object.New()
+            d:Add('k', 5)
+            d.this['j'] = 'x'
+            return d.Count .. ' ' .. d:get_Item('k') .. ' ' .. d.this['j'] .. ' ' .. tostring(d.Keys == d.Keys)"));
+    }
+
+    [Fact]
+    public void WrongArgumentsRaiseLuaErrorsThatPcallCatches()
+    {
+        using var L = Open();
+        Assert.Equal("false bad argument #1 (string expected, got number)|false invalid arguments to method: Binutils.HexDump|false",
+            L.DoString<string>(@"
+                local a, b = pcall(System.IO.Path.ChangeExtension, 1, 'x')
+                local c, d = pcall(Binutils.HexDump, {})
+                local e = pcall(function() return System.Collections.Generic.Dictionary_string_object.New():get_Item('none') end)
+                return tostring(a) .. ' ' .. b .. '|' .. tostring(c) .. ' ' .. d .. '|' .. tostring(e)"));
+        var ex = Assert.Throws<LuaException>(() => L.DoString("Binutils.HexDump()", "chunk"));
+        Assert.StartsWith("[string \"chunk\"]:1: invalid arguments", ex.Message);
+        Assert.Equal("a.txt", L.DoString<string>("return System.IO.Path.ChangeExtension('a.lua', 'txt')"));
+    }
+
+    [Fact]
+    public void LuaFunctionsBecomeDelegatesThatPassSelfAndArguments()
+    {
+        if (!DelegateFactory.dict.ContainsKey(typeof(Action))) DelegateFactoryImpl.Register();
+        using var L = Open();
+        L.DoString(@"
+            t = { k = 10 }
+            function t:ease(time, duration, a, p) return self.k + time end
+            function rev(u, m, r, q, s, f, av, rv, dv, sid, data) got = u .. m .. dv .. sid .. data end");
+        var ease = (DG.Tweening.EaseFunction)DelegateTraits<DG.Tweening.EaseFunction>.Create(L.DoString<LuaFunction>("return t.ease"), L.DoString<LuaTable>("return t"));
+        Assert.Equal(12.5f, ease(2.5f, 1, 0, 0));
+        var rev = (Network.TcpChannel.OnRevDataDelegate)DelegateTraits<Network.TcpChannel.OnRevDataDelegate>.Create(L.DoString<LuaFunction>("return rev"));
+        rev(1, 2, 3, 4, 5, 6, 7, 8, 9, "s", new LuaByteBuffer(new byte[] { 97, 98, 99 }, 2));
+        Assert.Equal("129sab", L.DoString<string>("return got"));
+    }
+
+    [Fact]
+    public void RequireAndDoFileReadTheLuaFolder()
+    {
+        string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "lua-" + Guid.NewGuid());
+        System.IO.Directory.CreateDirectory(System.IO.Path.Combine(dir, "Lua", "m"));
+        System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "Lua", "m", "x.lua"), "return { v = '\u00e9' }");
+        System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "Lua", "main.lua"), "main = require('m.x').v");
+        UnityEngine.Application.dataPath = dir;
+        using var L = Open();
+        L.DoFile("main.lua");
+        Assert.Equal("\u00e9", L.DoString<string>("return main"));
+    }
+
+    [Fact]
+    public void CallReachesGlobalLuaFunctions()
+    {
+        using var L = Open();
+        L.DoString("seen = {} function f(b) seen.f = b end EVTM = { dispatch = function(id, p) seen.d = id .. p end }");
+        L.Call<bool>("f", true);
+        L.Call<int, object>("EVTM.dispatch", 7, "x", false);
+        L.Call("missing", false);
+        Assert.True(L.DoString<bool>("return seen.f"));
+        Assert.Equal("7x", L.DoString<string>("return seen.d"));
+    }
+}
