@@ -10,6 +10,14 @@ public class FoundationTests
     {
         var whole = BytesAllocator.Get(10 * 1024);
         byte[] array = whole.bytes;
+        // Free slices that other tests (the network channel) left are held until a new array is cut.
+        var held = new List<ByteChunk>();
+        int before;
+        do
+        {
+            before = BytesAllocator.AllocBytesNum;
+            held.Add(BytesAllocator.Get(1000));
+        } while (BytesAllocator.AllocBytesNum == before);
         whole.Dispose();
 
         var chunks = new List<ByteChunk>();
@@ -33,6 +41,7 @@ public class FoundationTests
         Assert.Same(array, again.bytes);
         Assert.Equal(0, again.offset);
         again.Dispose();
+        held.ForEach(c => c.Dispose());
     }
 
     [Fact]

@@ -1,0 +1,110 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
+using Network;
+using UnityEngine;
+using Xunit;
+
+public class TcpChannelTests
+{
+    /// <summary>Ticks the channel as NetworkManager does, until done or 10 s.</summary>
+    static void TickUntil(TcpChannel channel, Func<bool> done)
+    {
+        for (int i = 0; i < 1000 && !done(); i++)
+        {
+            channel.Tick(Time.unscaledDeltaTime);
+            Thread.Sleep(10);
+        }
+        Assert.True(done());
+    }
+
+    static byte[] ReadExactly(Stream stream, int count)
+    {
+        var bytes = new byte[count];
+        stream.ReadExactly(bytes, 0, count);
+        return bytes;
+    }
+
+    [Fact]
+    public void FramesAreEchoedAndAGzipFrameSplitInTwoArrivesWholeThenCloseDisconnects()
+    {
+        var payload = new byte[3000];
+        new System.Random(2).NextBytes(payload);
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        var server = Task.Run(() =>
+        {
+            using (var client = listener.AcceptTcpClient())
+            using (var stream = client.GetStream())
+            {
+                var length = ReadExactly(stream, 4);
+                var body = ReadExactly(stream, (length[0] << 24) | (length[1] << 16) | (length[2] << 8) | length[3]);
+                stream.Write(length);
+                stream.Write(body);
+
+                // The same header with an odd flag and the payload gzipped, sent in two writes.
+                var zipped = new MemoryStream();
+                using (var gzip = new GZipStream(zipped, CompressionLevel.Fastest, true))
+                    gzip.Write(payload);
+                int header = 34 + body[33];
+                var frame = new byte[4 + header + zipped.Length];
+                MiscUtil.Conversion.EndianBitConverter.Big.CopyBytes(frame.Length - 4, frame, 0);
+                Array.Copy(body, 0, frame, 4, header);
+                frame[4 + 20] = 1;
+                zipped.ToArray().CopyTo(frame, 4 + header);
+                stream.Write(frame, 0, 100);
+                stream.Flush();
+                Thread.Sleep(100);
+                stream.Write(frame, 100, frame.Length - 100);
+                Thread.Sleep(100);
+            }
+            listener.Stop();
+        });
+
+        var channel = new TcpChannel("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, "game");
+        bool? connected = null;
+        bool disconnected = false;
+        var received = new System.Collections.Generic.List<string>();
+        var data = new System.Collections.Generic.List<byte[]>();
+        channel.OnConnectFinish = ok => connected = ok;
+        channel.OnDisconnect = () => disconnected = true;
+        channel.OnRevData = (u, m, r, q, s, f, av, rv, dv, sid, buffer) =>
+        {
+            received.Add(string.Join(",", u, m, r, q, s, f, av, rv, dv, sid));
+            data.Add(buffer.buffer[..buffer.Length]);
+        };
+        channel.Connect();
+        TickUntil(channel, () => connected.HasValue);
+        Assert.True(connected);
+        Assert.True(channel.IsConnected);
+
+        channel.Send(11, 22, 33, 44, "s\u00e9ss", 2, 55, 66, 77, 88, new byte[] { 1, 2, 3 });
+        TickUntil(channel, () => disconnected);
+
+        Assert.Equal(new[] { "11,22,33,44,55,2,66,77,88,s\u00e9ss", "11,22,33,44,55,1,66,77,88,s\u00e9ss" }, received);
+        Assert.Equal(new byte[] { 1, 2, 3 }, data[0]);
+        Assert.Equal(payload, data[1]);
+        Assert.False(channel.IsConnected);
+        server.Wait();
+    }
+
+    [Fact]
+    public void ARefusedPortFailsTheConnect()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+
+        var channel = new TcpChannel();
+        bool? connected = null;
+        channel.OnConnectFinish = ok => connected = ok;
+        channel.Connect("127.0.0.1", port);
+        TickUntil(channel, () => connected.HasValue);
+        Assert.False(connected);
+    }
+}
