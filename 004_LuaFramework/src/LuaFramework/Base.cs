@@ -1,7 +1,5 @@
 using UnityEngine;
 
-namespace LuaFramework
-{
     public class Base : MonoBehaviour
     {
         private AppFacade m_Facade;
@@ -20,4 +18,3 @@ namespace LuaFramework
             }
         }
     }
-}

@@ -1,6 +1,5 @@
 using UnityEngine;
 
-namespace LuaFramework {
     public class Manager : Base
     {
         /// <summary>
@@ -13,4 +12,3 @@ namespace LuaFramework {
         {
         }
     }
-}

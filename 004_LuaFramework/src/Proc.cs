@@ -1,0 +1,73 @@
+using System.Collections;
+
+/// <summary>
+/// A game state. Ctrl leaves the current state, enters the next and ticks it every frame and every
+/// fixed frame.
+/// </summary>
+public class Proc
+{
+    public string type;
+
+    public Proc(string type)
+    {
+        this.type = type;
+    }
+
+    public virtual void OnEnter()
+    {
+    }
+
+    public virtual void OnLeave()
+    {
+    }
+
+    public virtual void OnUpdate()
+    {
+    }
+
+    public virtual void OnFixedUpdate()
+    {
+    }
+}
+
+/// <summary>
+/// The state machine GameManager drives.
+/// </summary>
+public class Ctrl
+{
+    public Proc CurrProc { get; private set; }
+
+    /// <summary>
+    /// Switches at once, so a caller that drops the result still changes state; the returned
+    /// IEnumerator ends at once and may be yielded by a coroutine.
+    /// </summary>
+    public IEnumerator changeProc(Proc next)
+    {
+        if (CurrProc != null)
+        {
+            CurrProc.OnLeave();
+        }
+        CurrProc = next;
+        if (next != null)
+        {
+            next.OnEnter();
+        }
+        return new object[0].GetEnumerator();
+    }
+
+    public void Update()
+    {
+        if (CurrProc != null)
+        {
+            CurrProc.OnUpdate();
+        }
+    }
+
+    public void FixedUpdate()
+    {
+        if (CurrProc != null)
+        {
+            CurrProc.OnFixedUpdate();
+        }
+    }
+}
