@@ -71,3 +71,47 @@ public class Ctrl
         }
     }
 }
+
+/// <summary>
+/// A state written in Lua: its type is the table's "type" field, and each step calls the table's
+/// function of the same name (OnEnter, OnLeave, OnUpdate, OnFixedUpdate) with the table as self.
+/// </summary>
+public class LuaProc : Proc
+{
+    private readonly LuaInterface.LuaTable m_Table;
+
+    public LuaProc(LuaInterface.LuaTable table) : base(table["type"] as string)
+    {
+        m_Table = table;
+    }
+
+    private void CallStep(string name)
+    {
+        LuaInterface.LuaFunction func = m_Table[name] as LuaInterface.LuaFunction;
+        if (func != null)
+        {
+            func.Call<LuaInterface.LuaTable>(m_Table);
+            func.Dispose();
+        }
+    }
+
+    public override void OnEnter()
+    {
+        CallStep("OnEnter");
+    }
+
+    public override void OnLeave()
+    {
+        CallStep("OnLeave");
+    }
+
+    public override void OnUpdate()
+    {
+        CallStep("OnUpdate");
+    }
+
+    public override void OnFixedUpdate()
+    {
+        CallStep("OnFixedUpdate");
+    }
+}

@@ -132,6 +132,22 @@ namespace LuaInterface
     public class LuaTable : LuaBaseRef
     {
         public LuaTable(IntPtr L, int stackPos) : base(L, stackPos) { }
+
+        /// <summary>The table's raw field, converted as ToLua.ToVarObject converts.</summary>
+        public object this[string key]
+        {
+            get
+            {
+                IntPtr L = luaState;
+                int top = lua_gettop(L);
+                Push(L);
+                PushString(L, key);
+                lua_rawget(L, -2);
+                object o = ToLua.ToVarObject(L, -1);
+                lua_settop(L, top);
+                return o;
+            }
+        }
     }
 
     /// <summary>The target of a delegate made for a Lua function (and self table).</summary>
