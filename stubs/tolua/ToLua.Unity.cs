@@ -14,6 +14,11 @@ namespace LuaInterface
             return o == null || (o is UnityEngine.Object u && u == null);
         }
 
+        public static Vector2 ToVector2(IntPtr L, int stackPos)
+        {
+            return ToStruct(L, stackPos, f => new Vector2(f("x"), f("y")));
+        }
+
         public static Vector3 ToVector3(IntPtr L, int stackPos)
         {
             return ToStruct(L, stackPos, f => new Vector3(f("x"), f("y"), f("z")));
