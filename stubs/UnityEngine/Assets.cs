@@ -124,6 +124,15 @@ namespace UnityEngine
             this.width = width;
             this.height = height;
             format = textureFormat;
+            pixels = new byte[width * height * (textureFormat == TextureFormat.RGB24 ? 3 : 4)];
+        }
+
+        readonly byte[] pixels;
+
+        /// <summary>The texture's pixel memory, rows from the bottom (mip level 0 only).</summary>
+        public Unity.Collections.NativeArray<T> GetPixelData<T>(int mipLevel) where T : struct
+        {
+            return (Unity.Collections.NativeArray<T>)(object)new Unity.Collections.NativeArray<byte>(pixels);
         }
 
         public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain, bool linear)

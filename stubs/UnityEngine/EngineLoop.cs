@@ -1,8 +1,8 @@
 // The engine's player loop, which the host (example/ or a test) drives: nothing in the project's
 // files calls it. Each Frame() runs, for each live component, Start once before its first Update
 // (an IEnumerator Start runs as a coroutine), then FixedUpdate, Update, the coroutines and
-// LateUpdate, then destroys what Destroy marked. A message that throws is logged with
-// Debug.LogException and the frame goes on.
+// LateUpdate, then raises RenderPipelineManager.beginFrameRendering, then destroys what Destroy marked.
+// A message that throws is logged with Debug.LogException and the frame goes on.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -91,6 +91,14 @@ namespace UnityEngine
             foreach (var c in components.ToArray())
                 if (c is MonoBehaviour mb && mb.started && Live(c))
                     Send(c, "LateUpdate");
+            try
+            {
+                Rendering.RenderPipelineManager.BeginFrameRendering();
+            }
+            catch (Exception e)
+            {
+                Debug.LogException(e);
+            }
 
             Object[] dying;
             lock (sync)
