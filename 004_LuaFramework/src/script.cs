@@ -215,6 +215,8 @@ public class VFSLoadManager : ILoadManager {
             }
         }
 
+        path = LoadManagerUtils.StandardizePath(path);
+
         if (source == LoadSource.Package)
         {
             if (!FileExists(path, LoadSource.Package))
@@ -257,6 +259,8 @@ public class VFSLoadManager : ILoadManager {
                 source = LoadSource.Package;
             }
         }
+
+        path = LoadManagerUtils.StandardizePath(path);
 
         if (source == LoadSource.Package)
         {
