@@ -258,4 +258,35 @@ public class ResourceTests
             Application.platform = RuntimePlatform.LinuxPlayer;
         }
     }
+
+    [Fact]
+    public void LuaReadsTheArchiveAndLoadsBundlesThroughTheWraps()
+    {
+        BundleData();
+        Write(root + "/lua/Readme.txt", Encoding.UTF8.GetBytes("\uFEFFhello"));
+        using var L = new LuaInterface.LuaState();
+        L.BeginModule(null);
+        LoadSourceWrap.Register(L);
+        LoadManagerUtilsWrap.Register(L);
+        VirtualFileSystemWrap.Register(L);
+        VFSLoadManagerWrap.Register(L);
+        RealFileInfoWrap.Register(L);
+        LoadTaskWrap.Register(L);
+        BundleTaskWrap.Register(L);
+        BundleManagerWrap.Register(L);
+        MD5HelperWrap.Register(L);
+        L.EndModule();
+        L.DoString("root = '" + root + "'");
+        Assert.Equal("hello 9 true 900150983cd24fb0d6963f7d28e17f72 a/b", L.DoString<string>(@"
+            local vfs = VirtualFileSystem.New()
+            vfs:Load(root .. '/lua.dh2')
+            vfs:Create('Readme.txt', 8)
+            vfs:Save(root .. '/lua')
+            local m = VFSLoadManager.New()
+            m:AppendFileSystem(root .. '/lua.dh2')
+            m:AppendFileSystem(root .. '/data.dh2')
+            local task = BundleManager.LoadTask(m, 'UI/Main.unity3d', LoadSource.Auto)
+            return m:LoadText('readme.txt', LoadSource.Data) .. ' ' .. tostring(m:GetFileInfo('README.TXT').offset + 1) .. ' ' ..
+                tostring(task.isDone and BundleManager.FindCache('ui/common.unity3d').bundle ~= nil) .. ' ' .. MD5Helper.ComputeMD5('abc') .. ' ' .. LoadManagerUtils.StandardizePath('./A\\B')"));
+    }
 }
