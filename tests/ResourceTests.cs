@@ -92,12 +92,17 @@ public class ResourceTests
         Assert.Equal("d-small", mgr.LoadText("d", LoadSource.Data));
         Assert.StartsWith("a is now longer", mgr.LoadText("a", LoadSource.Data));
 
+        // d's slot merges with the free slots on both sides.
+        vfs.Delete("d");
+        vfs.Create("e", 200);
+        Assert.Equal(8, vfs.Get("e").offset);
+        vfs.Delete("e");
         vfs.Defragmentation();
         Assert.Equal(0, vfs.GetAllUnoccupiedEntries());
-        Assert.Equal(8 + 100 + 7 + 115, vfs.indexOffset);
+        Assert.Equal(8 + 100 + 115, vfs.indexOffset);
         mgr.AppendFileSystem(root + "/a.dh2");
-        Assert.Equal("d-small", mgr.LoadText("d", LoadSource.Data));
         Assert.Equal(new string('.', 99), mgr.LoadText("c", LoadSource.Data).Substring(1));
+        Assert.StartsWith("a is now longer", mgr.LoadText("a", LoadSource.Data));
     }
 
     [Fact]
