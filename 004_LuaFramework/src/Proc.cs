@@ -115,3 +115,14 @@ public class LuaProc : Proc
         CallStep("OnFixedUpdate");
     }
 }
+
+/// <summary>
+/// The first state of the battle test (AppFacade.StartBattleTest). What it does on entering is the
+/// game's data (Lua), so here it is a plain state under its own name.
+/// </summary>
+public class ProcInitBattleTest : Proc
+{
+    public ProcInitBattleTest() : base("ProcInitBattleTest")
+    {
+    }
+}
