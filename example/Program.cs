@@ -1,12 +1,80 @@
-// The start: plays the engine's part. It will set the paths and platform, add LuaFramework.Main to a
-// GameObject and run frames once the engine core and Main join the build (issue 9).
+// The start: plays the engine's part and no more. It sets the paths and the platform, packs the
+// sample data into <persistentDataPath>/<platformName>_0.dh2 when it is missing, adds
+// LuaFramework.Main to a GameObject and runs frames until a frame count or a quit.
 using System;
+using System.IO;
+using System.IO.Compression;
+using System.Threading;
+using UnityEngine;
 
 public static class Program
 {
+    /// <summary>Usage: Example [frames] (default 30).</summary>
     public static int Main(string[] args)
     {
-        Console.WriteLine("Game: the engine host and LuaFramework.Main join the build with the start (issue 9).");
+        int frames = args.Length > 0 ? int.Parse(args[0]) : 30;
+        Setup(AppContext.BaseDirectory);
+        Start();
+        for (int i = 0; i < frames && !Application.quitRequested; i++)
+        {
+            EngineLoop.Frame();
+            Thread.Sleep(16);
+        }
+        EngineLoop.Shutdown();
         return 0;
+    }
+
+    /// <summary>The desktop player of this machine: data beside the program, Lua scripts in
+    /// its Lua folder, the writable folder under it; the sample archive packed when missing.</summary>
+    public static void Setup(string root)
+    {
+        Application.platform = RuntimePlatform.LinuxPlayer;
+        Application.dataPath = root;
+        Application.streamingAssetsPath = Path.Combine(root, "StreamingAssets");
+        Application.persistentDataPath = Path.Combine(root, "persistent");
+        Directory.CreateDirectory(Application.persistentDataPath);
+        string archive = ArchivePath();
+        if (!File.Exists(archive))
+            PackSampleData(File.ReadAllBytes(Path.Combine(root, "loading.dll")));
+    }
+
+    public static string ArchivePath()
+    {
+        return Path.Combine(Application.persistentDataPath, LoadManagerUtils.platformName + "_0.dh2");
+    }
+
+    public static LuaFramework.Main Start()
+    {
+        Debug.Log("host: adding LuaFramework.Main");
+        return new GameObject("Main").AddComponent<LuaFramework.Main>();
+    }
+
+    /// <summary>Writes the manifest bundle "data" and the bundle holding loading.dll.txt (bundles
+    /// in the engine stand-in's format: zips of named assets) and packs them into the archive.</summary>
+    public static void PackSampleData(byte[] hotfix)
+    {
+        string staging = Path.Combine(Application.persistentDataPath, "sample");
+        string bundle = "internal/script/loading.dll.txt.unity3d";
+        WriteBundle(Path.Combine(staging, "data"), "AssetBundleManifest", System.Text.Encoding.UTF8.GetBytes(bundle + ":\n"));
+        WriteBundle(Path.Combine(staging, bundle), "loading.dll.txt", hotfix);
+
+        string archive = ArchivePath();
+        File.Delete(archive);
+        var vfs = new VirtualFileSystem();
+        vfs.Load(archive);
+        foreach (string path in new[] { "data", bundle })
+            vfs.Create(path, new FileInfo(Path.Combine(staging, path)).Length);
+        vfs.Save(staging);
+        Directory.Delete(staging, true);
+        Debug.Log("host: packed the sample data into " + archive);
+    }
+
+    static void WriteBundle(string file, string asset, byte[] bytes)
+    {
+        Directory.CreateDirectory(Path.GetDirectoryName(file));
+        File.Delete(file);
+        using (var zip = ZipFile.Open(file, ZipArchiveMode.Create))
+        using (var stream = zip.CreateEntry(asset).Open())
+            stream.Write(bytes, 0, bytes.Length);
     }
 }

@@ -112,10 +112,14 @@ namespace UnityEngine
 
         internal override void DestroyNow()
         {
+            if (destroyed)
+                return;
             foreach (Transform child in transform)
                 child.gameObject.DestroyNow();
             foreach (var c in components.ToArray())
-                c.DestroyNow();
+                if (!(c is Transform))
+                    c.DestroyNow();
+            transform.DestroyNow();
             base.DestroyNow();
         }
 

@@ -127,6 +127,11 @@ return mk, newclass, bindthis, getf, setmetatable({}, { __mode = 'v' }), debug.t
             mkRef = luaL_ref(L, LUA_REGISTRYINDEX);
             objectMetaRef = NewClass(null);
             classRefs[typeof(EventObject)] = NewClass(() => { RegFunction("__add", EventObject.Add); RegFunction("__sub", EventObject.Sub); });
+            // print writes to the engine's log (Debug.Log), as in the engine, not to C's stdout.
+            byte[] print = Encoding.UTF8.GetBytes("local log = ... print = function(...) local t = {} for i = 1, select('#', ...) do t[i] = tostring((select(i, ...))) end log(table.concat(t, '\t')) end");
+            luaL_loadbufferx(L, print, (UIntPtr)print.Length, "=print", null);
+            PushFunction(L, Print);
+            lua_pcall(L, 1, 0, 0);
         }
 
         int NewClass(Action fill)
@@ -572,6 +577,12 @@ return mk, newclass, bindthis, getf, setmetatable({}, { __mode = 'v' }), debug.t
             lua_pop(L, 2);
             if (ours) o = objs[Marshal.ReadInt32(lua_touserdata(L, idx))];
             return ours;
+        }
+
+        static int Print(IntPtr L)
+        {
+            UnityEngine.Debug.Log(ToStr(L, 1));
+            return 0;
         }
 
         static int Collect(IntPtr L)
