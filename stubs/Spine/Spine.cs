@@ -1,6 +1,22 @@
-// Stand-in for the Spine runtime (Spine, Spine.Unity) types that the delegate glue names.
+// Stand-in for the Spine runtime (Spine, Spine.Unity) types that the delegate glue names, and the
+// named attachment base that its wrap exposes.
 namespace Spine
 {
+    public abstract class Attachment
+    {
+        protected Attachment(string name)
+        {
+            Name = name;
+        }
+
+        public string Name { get; }
+
+        public override string ToString()
+        {
+            return Name;
+        }
+    }
+
     public class TrackEntry
     {
     }

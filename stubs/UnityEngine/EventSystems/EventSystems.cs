@@ -1,7 +1,11 @@
 // Stand-in for the engine's UnityEngine.EventSystems: the event data and the handler interfaces that
-// the delegate glue names in ExecuteEvents.EventFunction<T>.
+// the delegate glue names in ExecuteEvents.EventFunction<T>; UIBehaviour, the base of UI components.
 namespace UnityEngine.EventSystems
 {
+    public abstract class UIBehaviour : MonoBehaviour
+    {
+    }
+
     public class BaseEventData
     {
     }

@@ -1,0 +1,19 @@
+// Stand-in for the engine's UnityEngine.TouchScreenKeyboardType, the kind of on-screen keyboard.
+namespace UnityEngine
+{
+    public enum TouchScreenKeyboardType
+    {
+        Default = 0,
+        ASCIICapable = 1,
+        NumbersAndPunctuation = 2,
+        URL = 3,
+        NumberPad = 4,
+        PhonePad = 5,
+        NamePhonePad = 6,
+        EmailAddress = 7,
+        Social = 8,
+        Search = 9,
+        DecimalPad = 10,
+        OneTimeCode = 11,
+    }
+}
