@@ -6,10 +6,6 @@ using LuaInterface;
 using UnityEngine;
 using Xunit;
 
-// The Lua runtime keeps process-wide tables (the states, the registered callbacks, the delegate
-// factory), as the single-threaded engine does, so the tests that open states run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 /// <summary>The wraps of engine and plugin types, driven from Lua.</summary>
 public class EngineWrapTests
 {
