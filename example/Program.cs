@@ -13,7 +13,7 @@ public static class Program
     public static int Main(string[] args)
     {
         int frames = args.Length > 0 ? int.Parse(args[0]) : 30;
-        Setup(AppContext.BaseDirectory);
+        Setup(Path.Combine(AppContext.BaseDirectory, "persistent"));
         Start();
         for (int i = 0; i < frames && !Application.quitRequested; i++)
         {
@@ -24,17 +24,17 @@ public static class Program
         return 0;
     }
 
-    /// <summary>The desktop player of this machine: data beside the program, Lua scripts in
-    /// its Lua folder, the writable folder under it; the sample archive packed when missing.</summary>
-    public static void Setup(string root)
+    /// <summary>The desktop player of this machine: data beside the program (Lua scripts in its
+    /// Lua folder), the writable folder given; the sample archive packed there when missing.</summary>
+    public static void Setup(string persistentDataPath)
     {
+        string root = AppContext.BaseDirectory;
         Application.platform = RuntimePlatform.LinuxPlayer;
         Application.dataPath = root;
         Application.streamingAssetsPath = Path.Combine(root, "StreamingAssets");
-        Application.persistentDataPath = Path.Combine(root, "persistent");
-        Directory.CreateDirectory(Application.persistentDataPath);
-        string archive = ArchivePath();
-        if (!File.Exists(archive))
+        Application.persistentDataPath = persistentDataPath;
+        Directory.CreateDirectory(persistentDataPath);
+        if (!File.Exists(ArchivePath()))
             PackSampleData(File.ReadAllBytes(Path.Combine(root, "loading.dll")));
     }
 

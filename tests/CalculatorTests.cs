@@ -76,7 +76,7 @@ public class CalculatorTests
     [Fact]
     public void LuaReachesTheCalculatorsThroughTheirWraps()
     {
-        using var L = new LuaState();
+        using var L = TestLua.Open();
         L.BeginModule(null);
         MapStreamerCalculatorWrap.Register(L);
         HideOutsideViewWrap.Register(L);

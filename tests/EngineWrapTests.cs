@@ -12,8 +12,7 @@ public class EngineWrapTests
     /// <summary>Opens a state with these wraps registered in LuaBinder.Bind's modules.</summary>
     static LuaState Open()
     {
-        if (!DelegateFactory.dict.ContainsKey(typeof(Action))) DelegateFactoryImpl.Register();
-        var L = new LuaState();
+        var L = TestLua.Open();
         L.BeginModule(null);
         L.BeginModule("UnityEngine");
         UnityEngine_LoggerWrap.Register(L);

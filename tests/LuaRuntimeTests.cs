@@ -7,7 +7,7 @@ public class LuaRuntimeTests
     /// <summary>Opens a state and registers the wraps the tests use as LuaBinder.Bind does.</summary>
     static LuaState Open()
     {
-        var L = new LuaState();
+        var L = TestLua.Open();
         L.BeginModule(null);
         BinutilsWrap.Register(L);
         L.BeginModule("System");
@@ -55,7 +55,6 @@ public class LuaRuntimeTests
     [Fact]
     public void LuaFunctionsBecomeDelegatesThatPassSelfAndArguments()
     {
-        if (!DelegateFactory.dict.ContainsKey(typeof(Action))) DelegateFactoryImpl.Register();
         using var L = Open();
         L.DoString(@"
             t = { k = 10 }

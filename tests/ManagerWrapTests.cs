@@ -7,7 +7,7 @@ public class ManagerWrapTests
     [Fact]
     public void LuaDrivesTheManagersStatesAndVersionInfo()
     {
-        using var L = new LuaState();
+        using var L = TestLua.Open();
         L.BeginModule(null);
         ProcWrap.Register(L);
         VersionInfoWrap.Register(L);
@@ -43,5 +43,7 @@ public class ManagerWrapTests
         Assert.Equal(0.5f, sound.effectVolume);
         Assert.Equal(3, sound.VoiceAudio.clip.samples);
         Assert.Equal(dataVer + 4, newDataVer);
+        Object.Destroy(go);
+        EngineLoop.Frame();
     }
 }

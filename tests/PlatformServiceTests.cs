@@ -13,7 +13,7 @@ public class PlatformServiceTests
 {
     static LuaState Open()
     {
-        var L = new LuaState();
+        var L = TestLua.Open();
         L.BeginModule(null);
         IAPHelperWrap.Register(L);
         PushMessageManagerWrap.Register(L);

@@ -182,12 +182,16 @@ public class VirtualTextureManager : Manager
                 spriteY = (int)newArea.y,
                 originalTextureWidth = originalSprite.texture.width,
                 originalTextureheight = originalSprite.texture.height,
+                spriteRectX = (int)originalSprite.rect.x,
+                spriteRectY = (int)originalSprite.rect.y,
+                spriteRectWidth = (int)originalSprite.rect.width,
+                spriteRectHeight = (int)originalSprite.rect.height,
                 spriteWidth = targetSprite.texture.width,
                 PADDING = 1
             };
             // One job index per padded pixel: a 4x3 source gives 6*5 = 30 indices, batched one
             // padded row at a time.
-            var handle = job.Schedule((originalSprite.texture.height + 2*PADDING) * (originalSprite.texture.width + 2*PADDING), originalSprite.texture.width + 2*PADDING);
+            var handle = job.Schedule(((int)originalSprite.rect.height + 2*PADDING) * ((int)originalSprite.rect.width + 2*PADDING), (int)originalSprite.rect.width + 2*PADDING);
             NeedApplyTextures[targetSprite.texture].Add(new ApplyTextureJob
             {
                 jobHandler = handle,
@@ -204,10 +208,14 @@ public class VirtualTextureManager : Manager
                 spriteY = (int)newArea.y,
                 originalTextureWidth = originalSprite.texture.width,
                 originalTextureheight = originalSprite.texture.height,
+                spriteRectX = (int)originalSprite.rect.x,
+                spriteRectY = (int)originalSprite.rect.y,
+                spriteRectWidth = (int)originalSprite.rect.width,
+                spriteRectHeight = (int)originalSprite.rect.height,
                 spriteWidth = targetSprite.texture.width,
                 PADDING = 1
             };
-            var handle = job.Schedule((originalSprite.texture.height + 2*PADDING) * (originalSprite.texture.width + 2*PADDING), originalSprite.texture.width  + 2*PADDING);
+            var handle = job.Schedule(((int)originalSprite.rect.height + 2*PADDING) * ((int)originalSprite.rect.width + 2*PADDING), (int)originalSprite.rect.width + 2*PADDING);
             NeedApplyTextures[targetSprite.texture].Add(new ApplyTextureJob
             {
                 jobHandler = handle,
@@ -758,6 +766,9 @@ public class VirtualTextureManager : Manager
         public int originalTextureWidth;
         [ReadOnly]
         public int originalTextureheight;
+        // The sprite's rect in its texture: only that part is copied.
+        [ReadOnly]
+        public int spriteRectX, spriteRectY, spriteRectWidth, spriteRectHeight;
 
         /// <summary>
         /// Index runs over the padded rect row by row; clamping the source coordinate repeats the
@@ -766,8 +777,8 @@ public class VirtualTextureManager : Manager
         /// </summary>
         public void Execute(int index)
         {
-            int evenPaddedX = index % (originalTextureWidth + 2*PADDING);
-            int evenPaddedY = index / (originalTextureWidth + 2*PADDING);
+            int evenPaddedX = index % (spriteRectWidth + 2*PADDING);
+            int evenPaddedY = index / (spriteRectWidth + 2*PADDING);
 
             int spriteIndexX = spriteX + evenPaddedX;
             int spriteIndexY = spriteY + evenPaddedY;
@@ -776,8 +787,8 @@ public class VirtualTextureManager : Manager
             // safety check is disabled.
             int spriteIndex = (spriteIndexX + spriteIndexY * spriteWidth) * 4;
 
-            evenPaddedX = math.clamp(evenPaddedX - PADDING, 0, originalTextureWidth - 1);
-            evenPaddedY = math.clamp(evenPaddedY - PADDING, 0, originalTextureheight - 1);
+            evenPaddedX = spriteRectX + math.clamp(evenPaddedX - PADDING, 0, spriteRectWidth - 1);
+            evenPaddedY = spriteRectY + math.clamp(evenPaddedY - PADDING, 0, spriteRectHeight - 1);
 
             int originalSpriteIndex = (evenPaddedX + evenPaddedY * originalTextureWidth) * 4;
             sprite[spriteIndex] = originalSprite[originalSpriteIndex];
@@ -807,6 +818,9 @@ public class VirtualTextureManager : Manager
         public int originalTextureWidth;
         [ReadOnly]
         public int originalTextureheight;
+        // The sprite's rect in its texture: only that part is copied.
+        [ReadOnly]
+        public int spriteRectX, spriteRectY, spriteRectWidth, spriteRectHeight;
         [ReadOnly]
         public int spriteWidth;
 
@@ -816,15 +830,15 @@ public class VirtualTextureManager : Manager
         /// </summary>
         public void Execute(int index)
         {
-            int evenPaddedX = index % (originalTextureWidth + 2*PADDING);
-            int evenPaddedY = index / (originalTextureWidth + 2*PADDING);
+            int evenPaddedX = index % (spriteRectWidth + 2*PADDING);
+            int evenPaddedY = index / (spriteRectWidth + 2*PADDING);
 
             int spriteIndexX = spriteX + evenPaddedX;
             int spriteIndexY = spriteY + evenPaddedY;
             int spriteIndex = (spriteIndexX + spriteIndexY * spriteWidth) * 4;
 
-            evenPaddedX = math.clamp(evenPaddedX - PADDING, 0, originalTextureWidth - 1);
-            evenPaddedY = math.clamp(evenPaddedY - PADDING, 0, originalTextureheight - 1);
+            evenPaddedX = spriteRectX + math.clamp(evenPaddedX - PADDING, 0, spriteRectWidth - 1);
+            evenPaddedY = spriteRectY + math.clamp(evenPaddedY - PADDING, 0, spriteRectHeight - 1);
 
             int originalSpriteIndex = (evenPaddedX + evenPaddedY * originalTextureWidth) * 3;
             sprite[spriteIndex] = originalSprite[originalSpriteIndex];
