@@ -46,6 +46,19 @@ public class JobTests
     }
 
     [Fact]
+    public void CompressAsyncGivesTheGzipOfItsInput()
+    {
+        var input = System.Text.Encoding.UTF8.GetBytes(new string('x', 5000) + "end");
+        var job = GZipCompresser.CompressAsync(input);
+        Wait(job);
+
+        var output = new MemoryStream();
+        using (var gzip = new GZipStream(new MemoryStream((byte[])job.Current), CompressionMode.Decompress))
+            gzip.CopyTo(output);
+        Assert.Equal(input, output.ToArray());
+    }
+
+    [Fact]
     public void CorruptZipReportsItsError()
     {
         var bytes = new byte[100];

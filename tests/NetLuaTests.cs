@@ -10,7 +10,7 @@ public class NetLuaTests
     public void LuaReachesTheDatabaseUnzipMessagesAndChannel()
     {
         if (!DelegateFactory.dict.ContainsKey(typeof(Action))) DelegateFactoryImpl.Register();
-        using var L = new LuaState();
+        using var L = TestLua.Open();
         L.BeginModule(null);
         SqliteDatabaseWrap.Register(L);
         DataTableWrap.Register(L);

@@ -11,15 +11,22 @@ using Xunit;
 
 public class TcpChannelTests
 {
-    /// <summary>Ticks the channel as NetworkManager does, until done or 10 s.</summary>
-    static void TickUntil(TcpChannel channel, Func<bool> done)
+    /// <summary>Runs engine frames, in which NetworkManager ticks its channels, until done or 10 s.</summary>
+    static void FramesUntil(Func<bool> done)
     {
         for (int i = 0; i < 1000 && !done(); i++)
         {
-            channel.Tick(Time.unscaledDeltaTime);
+            EngineLoop.Frame();
             Thread.Sleep(10);
         }
         Assert.True(done());
+    }
+
+    static TcpChannel CreateChannel(int port)
+    {
+        var network = new GameObject("NetworkManager").AddComponent<LuaFramework.NetworkManager>();
+        EngineLoop.Frame();
+        return network.CreateChannel("127.0.0.1", port, "game");
     }
 
     static byte[] ReadExactly(Stream stream, int count)
@@ -65,7 +72,7 @@ public class TcpChannelTests
             listener.Stop();
         });
 
-        var channel = new TcpChannel("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, "game");
+        var channel = CreateChannel(((IPEndPoint)listener.LocalEndpoint).Port);
         bool? connected = null;
         bool disconnected = false;
         var received = new System.Collections.Generic.List<string>();
@@ -78,12 +85,12 @@ public class TcpChannelTests
             data.Add(buffer.buffer[..buffer.Length]);
         };
         channel.Connect();
-        TickUntil(channel, () => connected.HasValue);
+        FramesUntil(() => connected.HasValue);
         Assert.True(connected);
         Assert.True(channel.IsConnected);
 
         channel.Send(11, 22, 33, 44, "s\u00e9ss", 2, 55, 66, 77, 88, new byte[] { 1, 2, 3 });
-        TickUntil(channel, () => disconnected);
+        FramesUntil(() => disconnected);
 
         Assert.Equal(new[] { "11,22,33,44,55,2,66,77,88,s\u00e9ss", "11,22,33,44,55,1,66,77,88,s\u00e9ss" }, received);
         Assert.Equal(new byte[] { 1, 2, 3 }, data[0]);
@@ -100,11 +107,11 @@ public class TcpChannelTests
         int port = ((IPEndPoint)listener.LocalEndpoint).Port;
         listener.Stop();
 
-        var channel = new TcpChannel();
+        var channel = CreateChannel(port);
         bool? connected = null;
         channel.OnConnectFinish = ok => connected = ok;
-        channel.Connect("127.0.0.1", port);
-        TickUntil(channel, () => connected.HasValue);
+        channel.Connect();
+        FramesUntil(() => connected.HasValue);
         Assert.False(connected);
     }
 }
