@@ -75,18 +75,17 @@ public class JobTests
     }
 
     [Fact]
-    public void CancelMarksARunningJobWithoutAbortingIt()
+    public void DestroyingTheThreadManagerCancelsEveryRunningJob()
     {
+        var go = new UnityEngine.GameObject("ThreadManager");
+        var threads = go.AddComponent<ThreadManager>();
         var gate = new ManualResetEventSlim();
-        var thread = new Thread(() => gate.Wait());
-        thread.Start();
-        var job = new ThreadJob(7, thread);
+        var jobs = new[] { threads.SetJob(() => gate.Wait()), threads.SetJob(() => gate.Wait()) };
 
-        job.Cancel();
+        UnityEngine.Object.Destroy(go);
+        UnityEngine.EngineLoop.Frame();
 
-        Assert.True(job.canceled);
-        Assert.False(job.MoveNext());
+        Assert.All(jobs, job => Assert.True(job.canceled && !job.MoveNext()));
         gate.Set();
-        Assert.True(thread.Join(5000));
     }
 }

@@ -29,9 +29,8 @@ public class ThreadManager : Manager
 
     private void OnDestroy()
     {
-        // Cancel aborts each worker; the lambda's ThreadAbortException handler then calls
-        // OnJobCancel, which locks and removes from this dictionary while it may still be
-        // enumerated here.
+        // Cancel marks each job; .NET can't abort a thread, so each worker runs to its end and
+        // its result or error callback removes the job under the lock.
         foreach (var job in mThreadJobs)
         {
             job.Value.Cancel();
