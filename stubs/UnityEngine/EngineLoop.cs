@@ -2,7 +2,9 @@
 // files calls it. Each Frame() runs, for each live component, Start once before its first Update
 // (an IEnumerator Start runs as a coroutine), then FixedUpdate, Update, the coroutines and
 // LateUpdate, then raises RenderPipelineManager.beginFrameRendering, then destroys what Destroy marked.
-// A message that throws is logged with Debug.LogException and the frame goes on.
+// A message that throws is logged with Debug.LogException and the frame goes on. As on the engine's
+// main thread, the thread that runs the frames has a SynchronizationContext: what is posted to it
+// runs at the start of the next frame.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -62,10 +64,15 @@ namespace UnityEngine
             return !c.destroyed && c.gameObject != null && c.gameObject.activeInHierarchy && (!(c is Behaviour b) || b.enabled);
         }
 
+        static readonly MainThreadContext mainThread = new MainThreadContext();
+
         /// <summary>Runs one frame.</summary>
         public static void Frame()
         {
+            if (System.Threading.SynchronizationContext.Current == null)
+                System.Threading.SynchronizationContext.SetSynchronizationContext(mainThread);
             Time.BeginFrame();
+            mainThread.RunPosted();
             components.RemoveAll(c => c.destroyed);
 
             foreach (var c in components.ToArray())
@@ -154,6 +161,32 @@ namespace UnityEngine
             foreach (var co in coroutines)
                 if (co.owner == (object)owner && (routine == null || co.routine == routine))
                     co.Stop();
+        }
+    }
+
+    sealed class MainThreadContext : System.Threading.SynchronizationContext
+    {
+        readonly System.Collections.Concurrent.ConcurrentQueue<(System.Threading.SendOrPostCallback, object)> posted = new System.Collections.Concurrent.ConcurrentQueue<(System.Threading.SendOrPostCallback, object)>();
+
+        public override void Post(System.Threading.SendOrPostCallback d, object state)
+        {
+            posted.Enqueue((d, state));
+        }
+
+        internal void RunPosted()
+        {
+            int count = posted.Count;
+            while (count-- > 0 && posted.TryDequeue(out var item))
+            {
+                try
+                {
+                    item.Item1(item.Item2);
+                }
+                catch (Exception e)
+                {
+                    Debug.LogException(e);
+                }
+            }
         }
     }
 
