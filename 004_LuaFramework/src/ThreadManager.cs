@@ -29,8 +29,9 @@ public class ThreadManager : Manager
 
     private void OnDestroy()
     {
-        // Cancel marks each job; .NET can't abort a thread, so each worker runs to its end and
-        // its result or error callback removes the job under the lock.
+        // Cancel marks each job; .NET can't abort a thread, so each worker runs to its end, and
+        // its result or error callback removes the job under the lock while this loop may still
+        // be enumerating the dictionary.
         foreach (var job in mThreadJobs)
         {
             job.Value.Cancel();
