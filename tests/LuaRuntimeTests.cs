@@ -65,6 +65,11 @@ public class LuaRuntimeTests
         var rev = (Network.TcpChannel.OnRevDataDelegate)DelegateTraits<Network.TcpChannel.OnRevDataDelegate>.Create(L.DoString<LuaFunction>("return rev"));
         rev(1, 2, 3, 4, 5, 6, 7, 8, 9, "s", new LuaByteBuffer(new byte[] { 97, 98, 99 }, 2));
         Assert.Equal("129sab", L.DoString<string>("return got"));
+
+        // A result is read above what was on the stack before the call.
+        var ready = (Func<bool>)DelegateTraits<Func<bool>>.Create(L.DoString<LuaFunction>("return function() return true end"));
+        LuaDLL.lua_pushboolean(L, false);
+        Assert.True(ready());
     }
 
     [Fact]

@@ -1263,12 +1263,12 @@ class System_Func_bool_Event
     {
         IntPtr L = func.GetLuaState();
         int free = ToLuaOut.BeginUnPack();
-        // The stack top is captured here. The boolean itself is read from absolute stack index 1,
-        // not from oldTop + 1.
+        // The stack top is captured here, so the boolean is read at oldTop + 1 even when the
+        // delegate runs while other values are on the stack.
         int oldTop = LuaDLL.lua_gettop(L);
         func.BeginPCall();
         if (hasSelf) ToLua.Push(L, self);
-        func.PCall(); bool ret = LuaDLL.lua_toboolean(L, 1);
+        func.PCall(); bool ret = LuaDLL.lua_toboolean(L, oldTop + 1);
         ToLuaOut.EndUnPack(free);
         func.EndPCall();
         return ret;
@@ -1281,7 +1281,7 @@ class System_Func_bool_Event
         int oldTop = LuaDLL.lua_gettop(L);
         func.BeginPCall();
         ToLua.Push(L, self);
-        func.PCall(); bool ret = LuaDLL.lua_toboolean(L, 1);
+        func.PCall(); bool ret = LuaDLL.lua_toboolean(L, oldTop + 1);
         ToLuaOut.EndUnPack(free);
         func.EndPCall();
         return ret;
