@@ -158,16 +158,17 @@ public class StartTests
     }
 
     [Fact]
-    public void LoadingASceneReleasesThePreviousScenesBundle()
+    public void ScenesAndSettingsLoadFromBundles()
     {
         EnsureStarted();
         string folder = Path.Combine(persistent, "scenes-src");
-        Bundle(Path.Combine(folder, "data"), "AssetBundleManifest", "scenes/one.unity.unity3d:\nscenes/two.unity.unity3d:\n");
+        Bundle(Path.Combine(folder, "data"), "AssetBundleManifest", "scenes/one.unity.unity3d:\nscenes/two.unity.unity3d:\ninternal/font.unity3d:\n");
         Bundle(Path.Combine(folder, "scenes/one.unity.unity3d"), "One.unity", "one");
         Bundle(Path.Combine(folder, "scenes/two.unity.unity3d"), "Two.unity", "two");
+        Bundle(Path.Combine(folder, "internal/font.unity3d"), "TMP Settings.asset", "settings");
         var vfs = new VirtualFileSystem();
         vfs.Load(Path.Combine(persistent, "scenes.dh2"));
-        foreach (var path in new[] { "data", "scenes/one.unity.unity3d", "scenes/two.unity.unity3d" })
+        foreach (var path in new[] { "data", "scenes/one.unity.unity3d", "scenes/two.unity.unity3d", "internal/font.unity3d" })
             vfs.Create(path, new FileInfo(Path.Combine(folder, path)).Length);
         vfs.Save(folder);
 
@@ -179,6 +180,9 @@ public class StartTests
         resources.LoadScene("Scenes/Two", false);
         Assert.Null(BundleManager.FindCache("scenes/one.unity.unity3d"));
         Assert.NotNull(BundleManager.FindCache("scenes/two.unity.unity3d"));
+
+        AppFacade.LoadTMPSetting();
+        Assert.NotNull(TMPro.TMP_Settings.instance);
     }
 
     [Fact]

@@ -115,8 +115,8 @@ namespace UnityEngine
         }
 
         /// <summary>Finds the asset by its entry name, file name, or file name without
-        /// extension (ignoring case). Null when missing or when type can't hold a TextAsset
-        /// (an AssetBundleManifest for the manifest's listing).</summary>
+        /// extension (ignoring case). Null when missing or when type can hold neither a TextAsset
+        /// nor a ScriptableObject (an AssetBundleManifest for the manifest's listing).</summary>
         public Object LoadAsset(string name, Type type)
         {
             foreach (var pair in assets)
@@ -131,6 +131,10 @@ namespace UnityEngine
                     asset = new AssetBundleManifest(Encoding.UTF8.GetString(pair.Value));
                 else if (type == null || type.IsAssignableFrom(typeof(TextAsset)))
                     asset = new TextAsset(pair.Value);
+                else if (typeof(ScriptableObject).IsAssignableFrom(type))
+                    // The engine deserializes the entry into the asset; its serialized form is the
+                    // engine's own, so the stand-in gives the asset with its default settings.
+                    asset = (Object)Activator.CreateInstance(type, true);
                 else
                     return null;
                 asset.name = Path.GetFileNameWithoutExtension(file);
