@@ -17,7 +17,7 @@ public class ResourceTests
     }
 
     /// <summary>A bundle in the stand-in's format: a zip of named text assets.</summary>
-    static void Bundle(string file, params string[] namesAndTexts)
+    internal static void Bundle(string file, params string[] namesAndTexts)
     {
         Directory.CreateDirectory(Path.GetDirectoryName(file));
         using (var zip = ZipFile.Open(file, ZipArchiveMode.Create))
@@ -26,7 +26,7 @@ public class ResourceTests
                     writer.Write(namesAndTexts[i + 1]);
     }
 
-    static void Pack(string folder, string archive)
+    internal static void Pack(string folder, string archive)
     {
         var vfs = new VirtualFileSystem();
         vfs.Load(archive);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.IO;
-using System.IO.Compression;
 using LuaFramework;
 using LuaInterface;
 using UnityEngine;
@@ -149,28 +148,16 @@ public class StartTests
         Assert.Equal(2f, voice.length);
     }
 
-    static void Bundle(string file, string asset, string text)
-    {
-        Directory.CreateDirectory(Path.GetDirectoryName(file));
-        using (var zip = ZipFile.Open(file, ZipArchiveMode.Create))
-        using (var writer = new StreamWriter(zip.CreateEntry(asset).Open()))
-            writer.Write(text);
-    }
-
     [Fact]
     public void ScenesAndSettingsLoadFromBundles()
     {
         EnsureStarted();
         string folder = Path.Combine(persistent, "scenes-src");
-        Bundle(Path.Combine(folder, "data"), "AssetBundleManifest", "scenes/one.unity.unity3d:\nscenes/two.unity.unity3d:\ninternal/font.unity3d:\n");
-        Bundle(Path.Combine(folder, "scenes/one.unity.unity3d"), "One.unity", "one");
-        Bundle(Path.Combine(folder, "scenes/two.unity.unity3d"), "Two.unity", "two");
-        Bundle(Path.Combine(folder, "internal/font.unity3d"), "TMP Settings.asset", "settings");
-        var vfs = new VirtualFileSystem();
-        vfs.Load(Path.Combine(persistent, "scenes.dh2"));
-        foreach (var path in new[] { "data", "scenes/one.unity.unity3d", "scenes/two.unity.unity3d", "internal/font.unity3d" })
-            vfs.Create(path, new FileInfo(Path.Combine(folder, path)).Length);
-        vfs.Save(folder);
+        ResourceTests.Bundle(Path.Combine(folder, "data"), "AssetBundleManifest", "scenes/one.unity.unity3d:\nscenes/two.unity.unity3d:\ninternal/font.unity3d:\n");
+        ResourceTests.Bundle(Path.Combine(folder, "scenes/one.unity.unity3d"), "One.unity", "one");
+        ResourceTests.Bundle(Path.Combine(folder, "scenes/two.unity.unity3d"), "Two.unity", "two");
+        ResourceTests.Bundle(Path.Combine(folder, "internal/font.unity3d"), "TMP Settings.asset", "settings");
+        ResourceTests.Pack(folder, Path.Combine(persistent, "scenes.dh2"));
 
         ResourceManager resources = AppFacade.resourceManager;
         resources.AppendVFS(Path.Combine(persistent, "scenes.dh2"));
