@@ -18,6 +18,7 @@ namespace UnityEngine
         static readonly List<Coroutine> coroutines = new List<Coroutine>();
         static readonly List<Object> toDestroy = new List<Object>();
         static readonly object sync = new object();
+        static readonly System.Collections.Concurrent.ConcurrentDictionary<(Type, string, int), MethodInfo> messages = new System.Collections.Concurrent.ConcurrentDictionary<(Type, string, int), MethodInfo>();
 
         internal static void Register(Component component)
         {
@@ -34,7 +35,7 @@ namespace UnityEngine
         /// logged and swallowed.</summary>
         internal static object Send(Component component, string message, params object[] args)
         {
-            MethodInfo method = FindMessage(component.GetType(), message, args.Length);
+            MethodInfo method = messages.GetOrAdd((component.GetType(), message, args.Length), key => FindMessage(key.Item1, key.Item2, key.Item3));
             if (method == null)
                 return null;
             try
@@ -85,19 +86,13 @@ namespace UnityEngine
                         StartCoroutine(mb, routine);
                 }
             }
-            foreach (var c in components.ToArray())
-                if (c is MonoBehaviour mb && mb.started && Live(c))
-                    Send(c, "FixedUpdate");
-            foreach (var c in components.ToArray())
-                if (c is MonoBehaviour mb && mb.started && Live(c))
-                    Send(c, "Update");
+            SendToStarted("FixedUpdate");
+            SendToStarted("Update");
             foreach (var co in coroutines.ToArray())
                 if (co.lastStep != Time.frameCount && !co.owner.destroyed && co.owner.gameObject.activeInHierarchy)
                     co.Step();
             coroutines.RemoveAll(co => co.done);
-            foreach (var c in components.ToArray())
-                if (c is MonoBehaviour mb && mb.started && Live(c))
-                    Send(c, "LateUpdate");
+            SendToStarted("LateUpdate");
             try
             {
                 Rendering.RenderPipelineManager.BeginFrameRendering();
@@ -115,6 +110,13 @@ namespace UnityEngine
             }
             foreach (var obj in dying)
                 obj.DestroyNow();
+        }
+
+        static void SendToStarted(string message)
+        {
+            foreach (var c in components.ToArray())
+                if (c is MonoBehaviour mb && mb.started && Live(c))
+                    Send(c, message);
         }
 
         /// <summary>Sends OnApplicationFocus(focus) to every live component.</summary>
