@@ -5,7 +5,6 @@
 // (the entry's bytes). A manifest bundle holds the text asset "AssetBundleManifest": one line per
 // bundle, "name: dependency, dependency".
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
@@ -78,8 +77,7 @@ namespace UnityEngine
         public static AssetBundleCreateRequest LoadFromFileAsync(string path, uint crc, ulong offset)
         {
             var request = new AssetBundleCreateRequest(() => LoadFromFile(path, crc, offset));
-            var host = new GameObject("AssetBundleCreateRequest").AddComponent<RequestRunner>();
-            host.StartCoroutine(host.Run(request));
+            EngineLoop.RunNextFrame(request.Complete);
             return request;
         }
 
@@ -156,16 +154,6 @@ namespace UnityEngine
                     asset.DestroyNow();
             loadedObjects.Clear();
             DestroyNow();
-        }
-
-        sealed class RequestRunner : MonoBehaviour
-        {
-            internal IEnumerator Run(AssetBundleCreateRequest request)
-            {
-                yield return null;
-                request.Complete();
-                Destroy(gameObject);
-            }
         }
     }
 

@@ -112,6 +112,13 @@ namespace UnityEngine
                 obj.DestroyNow();
         }
 
+        /// <summary>Runs the action at the start of the next frame (the engine's own deferred work,
+        /// such as finishing an async load).</summary>
+        internal static void RunNextFrame(Action action)
+        {
+            mainThread.Post(_ => action(), null);
+        }
+
         static void SendToStarted(string message)
         {
             foreach (var c in components.ToArray())

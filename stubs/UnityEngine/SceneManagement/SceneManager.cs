@@ -1,6 +1,5 @@
 // Stand-in for the engine's UnityEngine.SceneManagement: no scene content; loading a scene by name
 // raises sceneLoaded (LoadScene at once, LoadSceneAsync when its operation finishes on the next frame).
-using System.Collections;
 using UnityEngine.Events;
 
 namespace UnityEngine.SceneManagement
@@ -37,29 +36,13 @@ namespace UnityEngine.SceneManagement
 
         public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode)
         {
-            var operation = new SceneLoad();
-            var host = new GameObject("SceneLoad").AddComponent<SceneLoadRunner>();
-            host.StartCoroutine(host.Run(operation, sceneName, mode));
-            return operation;
-        }
-
-        sealed class SceneLoad : AsyncOperation
-        {
-            internal void Done()
+            var operation = new AsyncOperation();
+            EngineLoop.RunNextFrame(() =>
             {
-                Finish();
-            }
-        }
-
-        sealed class SceneLoadRunner : MonoBehaviour
-        {
-            internal IEnumerator Run(SceneLoad operation, string sceneName, LoadSceneMode mode)
-            {
-                yield return null;
                 LoadScene(sceneName, mode);
-                operation.Done();
-                Destroy(gameObject);
-            }
+                operation.Finish();
+            });
+            return operation;
         }
     }
 }
