@@ -1,6 +1,7 @@
 // The start: plays the engine's part and no more. It sets the paths and the platform, packs the
-// sample data into <persistentDataPath>/<platformName>_0.dh2 when it is missing, adds
-// LuaFramework.Main to a GameObject and runs frames until a frame count or a quit.
+// sample data into <persistentDataPath>/<platformName>_0.dh2 when it is missing, adds a start
+// component (LuaFramework.Main, or EditorMain, BattleEditorMain or MainBattleTest) to a GameObject
+// and runs frames until a frame count or a quit.
 using System;
 using System.IO;
 using System.IO.Compression;
@@ -9,12 +10,13 @@ using UnityEngine;
 
 public static class Program
 {
-    /// <summary>Usage: Example [frames] (default 30).</summary>
+    /// <summary>Usage: Example [start component] [frames] (default Main, 30).</summary>
     public static int Main(string[] args)
     {
-        int frames = args.Length > 0 ? int.Parse(args[0]) : 30;
+        string start = args.Length > 0 && !char.IsDigit(args[0][0]) ? args[0] : "Main";
+        int frames = args.Length > 0 && char.IsDigit(args[args.Length - 1][0]) ? int.Parse(args[args.Length - 1]) : 30;
         Setup(Path.Combine(AppContext.BaseDirectory, "persistent"));
-        Start();
+        Start(start);
         for (int i = 0; i < frames && !Application.quitRequested; i++)
         {
             EngineLoop.Frame();
@@ -43,10 +45,11 @@ public static class Program
         return Path.Combine(Application.persistentDataPath, LoadManagerUtils.platformName + "_0.dh2");
     }
 
-    public static LuaFramework.Main Start()
+    /// <summary>Adds the start component named (a class of namespace LuaFramework) to a new GameObject.</summary>
+    public static Component Start(string name = "Main")
     {
-        Debug.Log("host: adding LuaFramework.Main");
-        return new GameObject("Main").AddComponent<LuaFramework.Main>();
+        Debug.Log("host: adding LuaFramework." + name);
+        return new GameObject(name).AddComponent(typeof(LuaFramework.Main).Assembly.GetType("LuaFramework." + name, true));
     }
 
     /// <summary>Writes the manifest bundle "data" and the bundle holding loading.dll.txt (bundles

@@ -10,7 +10,7 @@ using Xunit;
 /// <summary>The program as the example starts it: Main on a GameObject, then frames.</summary>
 public class StartTests
 {
-    static readonly string persistent = Path.Combine(Path.GetTempPath(), "start-" + Guid.NewGuid().ToString("N"));
+    internal static readonly string persistent = Path.Combine(Path.GetTempPath(), "start-" + Guid.NewGuid().ToString("N"));
     static LuaState lua;
 
     static void EnsureStarted()
@@ -59,7 +59,7 @@ public class StartTests
         Program.PackSampleData(changed);
         object restart = null;
         AppFacade.eventManager.RegisterEvent("ui_on_hotfix_need_restart", p => restart = "asked");
-        Main second = Program.Start();
+        Main second = (Main)Program.Start();
         second.enabled = false;
         Assert.Equal("asked", restart);
         Assert.Equal(1, HotfixCount("mainCalls"));
@@ -201,5 +201,82 @@ public class StartTests
         VirtualTextureManager.RecycleNode(atlased, () => released = true);
         EngineLoop.Frame();
         Assert.True(released);
+    }
+}
+
+/// <summary>The other start components, each on a fresh facade; the facade, the editor flags and
+/// the patch version in use before are put back afterwards.</summary>
+public class OtherStartsTests
+{
+    static void OnFreshFacade(Action run)
+    {
+        var field = typeof(AppFacade).GetField("_instance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+        object saved = field.GetValue(null);
+        bool editor = LoadManagerUtils.loadFromEditor;
+        int patch = VersionInfo.onlinePatchVer;
+        Program.Setup(StartTests.persistent);
+        AppFacade.Destroy();
+        try
+        {
+            run();
+        }
+        finally
+        {
+            if (AppFacade.gameManager != null)
+                UnityEngine.Object.Destroy(AppFacade.Instance.AppGameManager);
+            EngineLoop.Frame();
+            field.SetValue(null, saved);
+            LoadManagerUtils.loadFromEditor = editor;
+            VersionInfo.onlinePatchVer = patch;
+        }
+    }
+
+    static void AssertManagers(params string[] names)
+    {
+        foreach (string name in names)
+            Assert.NotNull(AppFacade.Instance.GetManagerByName(name));
+    }
+
+    [Fact]
+    public void EditorMainRegistersItsManagersAndItsDestroyClosesLuaAndTheFacade()
+    {
+        OnFreshFacade(() =>
+        {
+            Component editor = Program.Start("EditorMain");
+            AssertManagers("ResourceManager", "LuaManager", "SoundManager", "GameManager", "ThreadManager", "EventManager");
+            Assert.True(LoadManagerUtils.loadFromEditor);
+            LuaManager luaManager = AppFacade.luaManager;
+            GameObject managers = AppFacade.Instance.AppGameManager;
+            UnityEngine.Object.Destroy(editor.gameObject);
+            EngineLoop.Frame();
+            Assert.Null(luaManager.lua);
+            Assert.Null(AppFacade.Instance.GetManagerByName("LuaManager"));
+            UnityEngine.Object.Destroy(managers);
+        });
+    }
+
+    [Fact]
+    public void BattleEditorMainRegistersEightManagersOnItsFirstFrame()
+    {
+        OnFreshFacade(() =>
+        {
+            Program.Start("BattleEditorMain");
+            EngineLoop.Frame();
+            AssertManagers("LuaManager", "NetworkManager", "SoundManager", "ResourceManager", "GameManager", "ThreadManager", "EventManager", "VirtualTextureManager");
+        });
+    }
+
+    [Fact]
+    public void MainBattleTestEntersTheFirstBattleTestStateWhichRunsTheLuaEntry()
+    {
+        OnFreshFacade(() =>
+        {
+            Program.Start("MainBattleTest");
+            for (int i = 0; i < 3; i++)
+                EngineLoop.Frame();
+            Assert.Equal("ProcInitBattleTest", AppFacade.gameManager.CurrentStateName());
+            Assert.True(AppFacade.luaManager.lua.DoString<bool>("return entered"));
+            AssertManagers("HotfixCSharp", "VirtualTextureManager");
+        });
     }
 }

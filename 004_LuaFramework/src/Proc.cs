@@ -117,10 +117,30 @@ public class LuaProc : Proc
 }
 
 /// <summary>
-/// The first state of the battle test (AppFacade.StartBattleTest). What it does on entering is the
-/// game's data (Lua), so here it is a plain state under its own name.
+/// The first state of the boot: on entering it hands over to the Lua entry script (main.lua), which
+/// runs the game from there.
 /// </summary>
-public class ProcInitBattleTest : Proc
+public class ProcInit : Proc
+{
+    public ProcInit() : this("ProcInit")
+    {
+    }
+
+    protected ProcInit(string type) : base(type)
+    {
+    }
+
+    public override void OnEnter()
+    {
+        AppFacade.luaManager.lua.DoFile("main.lua");
+    }
+}
+
+/// <summary>
+/// The first state of the battle test (AppFacade.StartBattleTest): it hands over to the Lua entry
+/// script as ProcInit does, under its own name.
+/// </summary>
+public class ProcInitBattleTest : ProcInit
 {
     public ProcInitBattleTest() : base("ProcInitBattleTest")
     {
