@@ -87,6 +87,10 @@ namespace UnityEngine
 
     public sealed class RectTransform : Transform
     {
+        public enum Axis
+        {
+        }
+
         public delegate void ReapplyDrivenProperties(RectTransform driven);
     }
 }

@@ -6,7 +6,7 @@ namespace UnityEngine.EventSystems
     {
     }
 
-    public class BaseEventData
+    public class BaseEventData : AbstractEventData
     {
     }
 

@@ -4,20 +4,21 @@
 // layout of the pages, which the components animate on screen, do nothing.
 using System;
 using UnityEngine.EventSystems;
+using UnityEngine.Events;
 
 namespace UnityEngine.UI.Extensions
 {
     public class ScrollSnapBase : MonoBehaviour, IBeginDragHandler, IDragHandler
     {
-        public class SelectionChangeStartEvent
+        public class SelectionChangeStartEvent : UnityEvent
         {
         }
 
-        public class SelectionPageChangedEvent
+        public class SelectionPageChangedEvent : UnityEvent<int>
         {
         }
 
-        public class SelectionChangeEndEvent
+        public class SelectionChangeEndEvent : UnityEvent<int>
         {
         }
 
