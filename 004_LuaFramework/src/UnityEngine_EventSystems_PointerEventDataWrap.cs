@@ -1,0 +1,12 @@
+using System;
+using LuaInterface;
+
+public class UnityEngine_EventSystems_PointerEventDataWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginClass(typeof(UnityEngine.EventSystems.PointerEventData), typeof(UnityEngine.EventSystems.BaseEventData));
+		L.RegFunction("__tostring", ToLua.op_ToString);
+		L.EndClass();
+	}
+}
