@@ -6,7 +6,7 @@ namespace UnityEngine
     {
     }
 
-    public sealed class AnimationClip : Object
+    public sealed class AnimationClip : Motion
     {
     }
 }

@@ -77,7 +77,7 @@ namespace UnityEngine
     }
 
     /// <summary>Plays nothing: it keeps the clip and the settings it is given.</summary>
-    public sealed class AudioSource : Behaviour
+    public sealed class AudioSource : AudioBehaviour
     {
         public AudioClip clip { get; set; }
 
