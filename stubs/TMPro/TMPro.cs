@@ -2,7 +2,7 @@
 // info and the input field's validation delegate.
 namespace TMPro
 {
-    public class TMP_SpriteAsset : UnityEngine.ScriptableObject
+    public class TMP_SpriteAsset : TMP_Asset
     {
     }
 
@@ -10,7 +10,7 @@ namespace TMPro
     {
     }
 
-    public class TMP_InputField : UnityEngine.MonoBehaviour
+    public class TMP_InputField : UnityEngine.UI.Selectable
     {
         public delegate char OnValidateInput(string text, int charIndex, char addedChar);
     }

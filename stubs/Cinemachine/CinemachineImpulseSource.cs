@@ -1,0 +1,7 @@
+// Stand-in for Cinemachine's CinemachineImpulseSource component: declaration only.
+namespace Cinemachine
+{
+    public class CinemachineImpulseSource : UnityEngine.MonoBehaviour
+    {
+    }
+}
