@@ -1,0 +1,8 @@
+public class SFB_StandaloneFileBrowserWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginStaticLibs("StandaloneFileBrowser");
+		L.EndStaticLibs();
+	}
+}
