@@ -1,0 +1,4 @@
+// The load manager that LuaBinder registers for Lua; no file of the project names a member of it.
+public static class LoadManager
+{
+}

@@ -1,0 +1,10 @@
+using LuaInterface;
+
+public class UnityEngine_RandomWrap
+{
+	public static void Register(LuaState L)
+	{
+		L.BeginStaticLibs("Random");
+		L.EndStaticLibs();
+	}
+}
