@@ -9,10 +9,10 @@ public class UnityEngine_RectWrap
 		L.BeginClass(typeof(Rect), null);
 		L.RegFunction("New", _CreateUnityEngine_Rect);
 		L.RegFunction("__tostring", ToLua.op_ToString);
-		L.RegVar("x", get_x, set_x);
-		L.RegVar("y", get_y, set_y);
-		L.RegVar("width", get_width, set_width);
-		L.RegVar("height", get_height, set_height);
+		L.RegVar("x", get_x, null);
+		L.RegVar("y", get_y, null);
+		L.RegVar("width", get_width, null);
+		L.RegVar("height", get_height, null);
 		L.EndClass();
 	}
 
@@ -113,86 +113,6 @@ public class UnityEngine_RectWrap
 			float ret = obj.height;
 			LuaDLL.lua_pushnumber(L, ret);
 			return 1;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, o, "attempt to index height on a nil value");
-		}
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int set_x(IntPtr L)
-	{
-		object o = null;
-
-		try
-		{
-			o = ToLua.ToObject(L, 1);
-			Rect obj = (Rect)o;
-			float arg0 = (float)LuaDLL.luaL_checknumber(L, 2);
-			obj.x = arg0;
-			ToLua.SetBack(L, 1, obj);
-			return 0;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, o, "attempt to index x on a nil value");
-		}
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int set_y(IntPtr L)
-	{
-		object o = null;
-
-		try
-		{
-			o = ToLua.ToObject(L, 1);
-			Rect obj = (Rect)o;
-			float arg0 = (float)LuaDLL.luaL_checknumber(L, 2);
-			obj.y = arg0;
-			ToLua.SetBack(L, 1, obj);
-			return 0;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, o, "attempt to index y on a nil value");
-		}
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int set_width(IntPtr L)
-	{
-		object o = null;
-
-		try
-		{
-			o = ToLua.ToObject(L, 1);
-			Rect obj = (Rect)o;
-			float arg0 = (float)LuaDLL.luaL_checknumber(L, 2);
-			obj.width = arg0;
-			ToLua.SetBack(L, 1, obj);
-			return 0;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, o, "attempt to index width on a nil value");
-		}
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int set_height(IntPtr L)
-	{
-		object o = null;
-
-		try
-		{
-			o = ToLua.ToObject(L, 1);
-			Rect obj = (Rect)o;
-			float arg0 = (float)LuaDLL.luaL_checknumber(L, 2);
-			obj.height = arg0;
-			ToLua.SetBack(L, 1, obj);
-			return 0;
 		}
 		catch (Exception e)
 		{
