@@ -77,10 +77,6 @@ public class CalculatorTests
     public void LuaReachesTheCalculatorsThroughTheirWraps()
     {
         using var L = TestLua.Open();
-        L.BeginModule(null);
-        MapStreamerCalculatorWrap.Register(L);
-        HideOutsideViewWrap.Register(L);
-        L.EndModule();
         L.DoString(@"
             function blocks(camera) visible = MapStreamerCalculator.DoCalculateMapBlockVisibility(camera, 20, 20, 10) end
             function watch(view, camera) view.viewCamera = camera view.marginRate = { x = 0.1, y = 0.1 } end

@@ -9,64 +9,10 @@ using Xunit;
 /// <summary>The wraps of engine and plugin types, driven from Lua.</summary>
 public class EngineWrapTests
 {
-    /// <summary>Opens a state with these wraps registered in LuaBinder.Bind's modules.</summary>
-    static LuaState Open()
-    {
-        var L = TestLua.Open();
-        L.BeginModule(null);
-        L.BeginModule("UnityEngine");
-        UnityEngine_LoggerWrap.Register(L);
-        UnityEngine_TouchScreenKeyboardTypeWrap.Register(L);
-        UnityEngine_GridWrap.Register(L);
-        UnityEngine_GridLayoutWrap.Register(L);
-        L.BeginModule("UI");
-        L.BeginModule("Extensions");
-        UnityEngine_UI_Extensions_ScrollSnapBaseWrap.Register(L);
-        UnityEngine_UI_Extensions_HorizontalScrollSnapWrap.Register(L);
-        UnityEngine_UI_Extensions_PaginationScriptWrap.Register(L);
-        UnityEngine_UI_Extensions_ScrollPositionControllerWrap.Register(L);
-        L.EndModule();
-        L.EndModule();
-        L.BeginModule("Networking");
-        UnityEngine_Networking_MultipartFormDataSectionWrap.Register(L);
-        UnityEngine_Networking_MultipartFormFileSectionWrap.Register(L);
-        L.BeginModule("UnityWebRequest");
-        UnityEngine_Networking_UnityWebRequest_ResultWrap.Register(L);
-        L.EndModule();
-        L.EndModule();
-        L.BeginModule("Tilemaps");
-        UnityEngine_Tilemaps_TilemapWrap.Register(L);
-        L.EndModule();
-        L.BeginModule("Timeline");
-        UnityEngine_Timeline_AnimationPlayableAssetWrap.Register(L);
-        UnityEngine_Timeline_MarkerWrap.Register(L);
-        UnityEngine_Timeline_GroupTrackWrap.Register(L);
-        L.EndModule();
-        L.EndModule();
-        L.BeginModule("TMPro");
-        TMPro_TMP_SettingsWrap.Register(L);
-        L.EndModule();
-        L.BeginModule("EasingCore");
-        EasingCore_EasingFunctionWrap.Register(L);
-        L.EndModule();
-        L.BeginModule("Spine");
-        Spine_AttachmentWrap.Register(L);
-        L.EndModule();
-        L.BeginModule("Cinemachine");
-        Cinemachine_CinemachineFreeLookWrap.Register(L);
-        Cinemachine_CinemachineTrackedDollyWrap.Register(L);
-        Cinemachine_CinemachineImpulseDefinitionWrap.Register(L);
-        Cinemachine_CinemachineSmoothPathWrap.Register(L);
-        Cinemachine_CinemachinePathBaseWrap.Register(L);
-        L.EndModule();
-        L.EndModule();
-        return L;
-    }
-
     /// <summary>Runs body as a Lua function of args (in `...`) and gives back what it returns.</summary>
     static object[] Run(string body, params object[] args)
     {
-        using var L = Open();
+        using var L = TestLua.Open();
         LuaFunction f = L.DoString<LuaFunction>("return function(...) " + body + " end");
         int top = LuaDLL.lua_gettop(L);
         f.BeginPCall();

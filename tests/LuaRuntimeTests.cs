@@ -4,30 +4,10 @@ using Xunit;
 
 public class LuaRuntimeTests
 {
-    /// <summary>Opens a state and registers the wraps the tests use as LuaBinder.Bind does.</summary>
-    static LuaState Open()
-    {
-        var L = TestLua.Open();
-        L.BeginModule(null);
-        BinutilsWrap.Register(L);
-        L.BeginModule("System");
-        L.BeginModule("IO");
-        System_IO_PathWrap.Register(L);
-        L.EndModule();
-        L.BeginModule("Collections");
-        L.BeginModule("Generic");
-        System_Collections_Generic_Dictionary_string_objectWrap.Register(L);
-        L.EndModule();
-        L.EndModule();
-        L.EndModule();
-        L.EndModule();
-        return L;
-    }
-
     [Fact]
     public void LuaCallsWrappedMethodsPropertiesAndIndexers()
     {
-        using var L = Open();
+        using var L = TestLua.Open();
         Assert.Equal(Binutils.HexDump("AB") + "|" + System.IO.Path.Combine("a", "b"),
             L.DoString<string>("return Binutils.HexDump('AB') .. '|' .. System.IO.Path.Combine('a', 'b')"));
         Assert.Equal("2 5 x true", L.DoString<string>(@"
@@ -40,7 +20,7 @@ public class LuaRuntimeTests
     [Fact]
     public void WrongArgumentsRaiseLuaErrorsThatPcallCatches()
     {
-        using var L = Open();
+        using var L = TestLua.Open();
         Assert.Equal("false bad argument #1 (string expected, got number)|false invalid arguments to method: Binutils.HexDump|false",
             L.DoString<string>(@"
                 local a, b = pcall(System.IO.Path.ChangeExtension, 1, 'x')
@@ -55,7 +35,7 @@ public class LuaRuntimeTests
     [Fact]
     public void LuaFunctionsBecomeDelegatesThatPassSelfAndArguments()
     {
-        using var L = Open();
+        using var L = TestLua.Open();
         L.DoString(@"
             t = { k = 10 }
             function t:ease(time, duration, a, p) return self.k + time end
@@ -80,7 +60,7 @@ public class LuaRuntimeTests
         System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "Lua", "m", "x.lua"), "return { v = '\u00e9' }");
         System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "Lua", "main.lua"), "main = require('m.x').v");
         UnityEngine.Application.dataPath = dir;
-        using var L = Open();
+        using var L = TestLua.Open();
         L.DoFile("main.lua");
         Assert.Equal("\u00e9", L.DoString<string>("return main"));
     }
@@ -88,7 +68,7 @@ public class LuaRuntimeTests
     [Fact]
     public void CallReachesGlobalLuaFunctions()
     {
-        using var L = Open();
+        using var L = TestLua.Open();
         L.DoString("seen = {} function f(b) seen.f = b end EVTM = { dispatch = function(id, p) seen.d = id .. p end }");
         L.Call<bool>("f", true);
         L.Call<int, object>("EVTM.dispatch", 7, "x", false);

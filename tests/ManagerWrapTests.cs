@@ -8,16 +8,6 @@ public class ManagerWrapTests
     public void LuaDrivesTheManagersStatesAndVersionInfo()
     {
         using var L = TestLua.Open();
-        L.BeginModule(null);
-        ProcWrap.Register(L);
-        VersionInfoWrap.Register(L);
-        ManagerWrap.Register(L);
-        BaseWrap.Register(L);
-        L.BeginModule("LuaFramework");
-        LuaFramework_GameManagerWrap.Register(L);
-        LuaFramework_SoundManagerWrap.Register(L);
-        L.EndModule();
-        L.EndModule();
 
         var go = new GameObject("managers");
         var sound = go.AddComponent<LuaFramework.SoundManager>();

@@ -11,27 +11,6 @@ public class NetLuaTests
     {
         if (!DelegateFactory.dict.ContainsKey(typeof(Action))) DelegateFactoryImpl.Register();
         using var L = TestLua.Open();
-        L.BeginModule(null);
-        SqliteDatabaseWrap.Register(L);
-        DataTableWrap.Register(L);
-        DataRowWrap.Register(L);
-        MessageStructWrap.Register(L);
-        LuaUnzipHelperWrap.Register(L);
-        ThreadJobWrap.Register(L);
-        L.BeginModule("System");
-        L.BeginModule("Collections");
-        L.BeginModule("Generic");
-        System_Collections_Generic_Dictionary_string_objectWrap.Register(L);
-        L.EndModule();
-        L.EndModule();
-        L.EndModule();
-        L.BeginModule("Network");
-        Network_TcpChannelWrap.Register(L);
-        L.EndModule();
-        L.BeginModule("MessageStruct");
-        MessageStruct_MessageWrap.Register(L);
-        L.EndModule();
-        L.EndModule();
 
         string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(dir);

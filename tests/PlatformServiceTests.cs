@@ -11,16 +11,6 @@ using Xunit;
 
 public class PlatformServiceTests
 {
-    static LuaState Open()
-    {
-        var L = TestLua.Open();
-        L.BeginModule(null);
-        IAPHelperWrap.Register(L);
-        PushMessageManagerWrap.Register(L);
-        L.EndModule();
-        return L;
-    }
-
     [Fact]
     public void GoogleLoginGivesStateUserAndTokenUntilLogout()
     {
@@ -59,7 +49,7 @@ public class PlatformServiceTests
     [Fact]
     public void PurchaseFailsUnpaidAndAPaidOneReachesLuaWithItsReceipt()
     {
-        using var L = Open();
+        using var L = TestLua.Open();
         L.DoString(@"
             log = {}
             IAPHelper.Init(function() log[#log + 1] = 'init' end,
@@ -80,7 +70,7 @@ public class PlatformServiceTests
     [Fact]
     public void PushInitGivesTokenAndSubscribeReportsToLua()
     {
-        using var L = Open();
+        using var L = TestLua.Open();
         PushMessageManager.Init();
         Assert.Equal(FirebaseMessaging.GetTokenAsync().Result, L.DoString<string>("return PushMessageManager.Token"));
 

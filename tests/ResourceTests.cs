@@ -269,18 +269,7 @@ public class ResourceTests
     {
         BundleData();
         Write(root + "/lua/Readme.txt", Encoding.UTF8.GetBytes("\uFEFFhello"));
-        using var L = new LuaInterface.LuaState();
-        L.BeginModule(null);
-        LoadSourceWrap.Register(L);
-        LoadManagerUtilsWrap.Register(L);
-        VirtualFileSystemWrap.Register(L);
-        VFSLoadManagerWrap.Register(L);
-        RealFileInfoWrap.Register(L);
-        LoadTaskWrap.Register(L);
-        BundleTaskWrap.Register(L);
-        BundleManagerWrap.Register(L);
-        MD5HelperWrap.Register(L);
-        L.EndModule();
+        using var L = TestLua.Open();
         L.DoString("root = '" + root + "'");
         Assert.Equal("hello 9 true 900150983cd24fb0d6963f7d28e17f72 a/b", L.DoString<string>(@"
             local vfs = VirtualFileSystem.New()

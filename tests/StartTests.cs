@@ -92,6 +92,23 @@ public class StartTests
     }
 
     [Fact]
+    public void LuaBinderBindsEveryModuleWhenLuaOpens()
+    {
+        EnsureStarted();
+        Calls();
+        Assert.Equal("true|a/b|true|nil table|true|evt(9,x)", lua.DoString<string>(@"
+            got = ''
+            AppFacade.eventManager:RegisterEvent(9, System.Action_object(function(p) got = got .. p end))
+            AppFacade.eventManager:DispatchEvent(9, 'x')
+            local before = tostring(UnityEngine.MeshRenderer)
+            require 'UnityEngine.MeshRenderer'
+            NativeShare.New():SetCallback(NativeShare.ShareResultCallback(function(r, t) got = got .. '|' .. tostring(t) end)):Share()
+            return tostring(AppFacade.Instance == AppFacade.Instance) .. '|' .. System.IO.Path.Combine('a', 'b') .. '|'
+                .. tostring(UnityEngine.UI.Button ~= nil and Network.TcpChannel.New ~= nil and type(Network.TcpChannel.OnRevDataDelegate) == 'function') .. '|'
+                .. before .. ' ' .. type(UnityEngine.MeshRenderer) .. '|' .. tostring(got == 'x|nil') .. '|' .. calls"));
+    }
+
+    [Fact]
     public void EventsReachListenersAtOnceOnTheMainThreadAndNextFrameFromWorkers()
     {
         EnsureStarted();

@@ -16,7 +16,7 @@ namespace LuaFramework {
             if (DelegateFactory.dict.Count == 0) {
                 DelegateFactoryImpl.Register();
             }
-            // LuaBinder.Bind(lua) binds the wraps here once LuaBinder joins the build (the binder issue).
+            LuaBinder.Bind(lua);
         }
 
         public void DestroyLua() {
