@@ -9,7 +9,6 @@ public class NetLuaTests
     [Fact]
     public void LuaReachesTheDatabaseUnzipMessagesAndChannel()
     {
-        if (!DelegateFactory.dict.ContainsKey(typeof(Action))) DelegateFactoryImpl.Register();
         using var L = TestLua.Open();
 
         string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));

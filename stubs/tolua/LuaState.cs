@@ -568,13 +568,6 @@ return mk, newclass, bindthis, getf, setmetatable({}, { __mode = 'v' }), debug.t
             lua_pop(L, 1);
         }
 
-        /// <summary>Replaces the value a struct userdata holds (after a wrap's setter changed its copy).</summary>
-        internal void SetBack(IntPtr L, int idx, object o)
-        {
-            if (TryGetObject(L, idx, out object old) && old != null && old.GetType().IsValueType)
-                objs[Marshal.ReadInt32(lua_touserdata(L, idx))] = o;
-        }
-
         /// <summary>The C# object of a userdata this runtime made.</summary>
         internal bool TryGetObject(IntPtr L, int idx, out object o)
         {

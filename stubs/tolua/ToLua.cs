@@ -241,12 +241,6 @@ namespace LuaInterface
             s.PushObject(L, o, s.MetaRef(typeof(T)));
         }
 
-        /// <summary>Writes a struct changed by a setter back into the userdata at stackPos.</summary>
-        public static void SetBack(IntPtr L, int stackPos, object o)
-        {
-            LuaState.Get(L).SetBack(L, stackPos, o);
-        }
-
         /// <summary>Pushes a copy of the struct.</summary>
         public static void PushValue<T>(IntPtr L, T v) where T : struct
         {
