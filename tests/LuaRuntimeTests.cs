@@ -76,4 +76,83 @@ public class LuaRuntimeTests
         Assert.True(L.DoString<bool>("return seen.f"));
         Assert.Equal("7x", L.DoString<string>("return seen.d"));
     }
+
+    [Fact]
+    public void CSharpArraysHaveLengthAndZeroBasedItems()
+    {
+        using var L = TestLua.Open();
+        Assert.Equal("3 0 3 7 2 x 5 false", L.DoString<string>(@"
+            local a = Binutils.BytesToIndexArray('\1a\1\1')
+            a[1] = 7
+            local p = MessageStruct.New(MessageStruct.Message.Unzip, 'x', 5).param
+            return a.Length .. ' ' .. a[0] .. ' ' .. a[2] .. ' ' .. a[1] .. ' ' .. p.Length .. ' ' .. p[0] .. ' ' .. p[1] ..
+                ' ' .. tostring(pcall(function() return a[3] end))"));
+    }
+
+    [Fact]
+    public void NumberKeysReachTheClassIndexer()
+    {
+        using var L = TestLua.Open();
+        string db = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".db");
+        Assert.Equal("r0 r1", L.DoString<string>(@"
+            local db = SqliteDatabase.New('" + db + @"')
+            db:ExecuteScript(""CREATE TABLE t (k TEXT); INSERT INTO t VALUES ('r0'); INSERT INTO t VALUES ('r1');"")
+            local dt = db:ExecuteQuery('SELECT k FROM t ORDER BY k')
+            return dt[0]:get_Item('k') .. ' ' .. dt[1]:get_Item('k')"));
+    }
+
+    [Fact]
+    public void EngineValuesReachLuaAsFieldsAndComeBackUnchanged()
+    {
+        using var L = TestLua.Open();
+        var t = new UnityEngine.GameObject("v").transform;
+        t.localPosition = new UnityEngine.Vector3(1.5f, -2, 4);
+        L.DoString<LuaFunction>("return function(t) tr = t end").Call(t);
+        Assert.Equal("1.5 -2 4 true", L.DoString<string>(@"
+            local p = tr.localPosition
+            tr.localPosition = tr:TransformDirection(p)
+            return p.x .. ' ' .. p.y .. ' ' .. p.z .. ' ' .. tostring(p == tr.localPosition)"));
+        Assert.Equal(new UnityEngine.Vector3(1.5f, -2, 4), t.localPosition);
+        Assert.Equal(new UnityEngine.Vector3(1.5f, -2, 4), L.DoString<UnityEngine.Vector3>("return tr.localPosition"));
+    }
+
+    [Fact]
+    public void SubtractingALuaHandlerFromAnEventRemovesIt()
+    {
+        using var L = TestLua.Open();
+        L.DoString(@"
+            ran = ''
+            function A() ran = ran .. 'A' end
+            function B() ran = ran .. 'B' end
+            local SM = UnityEngine.SceneManagement.SceneManager
+            SM.sceneLoaded = SM.sceneLoaded + A
+            SM.sceneLoaded = SM.sceneLoaded + B
+            SM.sceneLoaded = SM.sceneLoaded - A");
+        UnityEngine.SceneManagement.SceneManager.LoadScene("town", UnityEngine.SceneManagement.LoadSceneMode.Single);
+        L.DoString("local SM = UnityEngine.SceneManagement.SceneManager SM.sceneLoaded = SM.sceneLoaded + A ran = ran .. '|'");
+        UnityEngine.SceneManagement.SceneManager.LoadScene("town", UnityEngine.SceneManagement.LoadSceneMode.Single);
+        L.DoString("local SM = UnityEngine.SceneManagement.SceneManager SM.sceneLoaded = SM.sceneLoaded - A SM.sceneLoaded = SM.sceneLoaded - B");
+        Assert.Equal("B|BA", L.DoString<string>("return ran"));
+    }
+
+    [Fact]
+    public void LuaJobsOnWorkerThreadsEnterTheStateOneAtATime()
+    {
+        using var L = TestLua.Open();
+        var threads = new UnityEngine.GameObject("threads").AddComponent<ThreadManager>();
+        L.DoString<LuaFunction>("return function(m) tm = m end").Call(threads);
+        L.DoString(@"
+            done, jobs = {}, {}
+            for i = 1, 3 do
+                jobs[i] = tm:SetJob(System.Action(function()
+                    local s = {}
+                    for k = 1, 20000 do s[#s + 1] = tostring(k * i) end
+                    done[i] = #table.concat(s)
+                end))
+            end
+            for k = 1, 20000 do local x = { tostring(k) } end");
+        for (int i = 0; i < 500 && !L.DoString<bool>("return jobs[1].finished and jobs[2].finished and jobs[3].finished"); i++)
+            System.Threading.Thread.Sleep(10);
+        Assert.Equal("88894 94449 96298 nil", L.DoString<string>("return done[1] .. ' ' .. done[2] .. ' ' .. done[3] .. ' ' .. tostring(jobs[1].error)"));
+    }
 }

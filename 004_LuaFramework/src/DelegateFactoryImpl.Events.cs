@@ -10,11 +10,8 @@ using LuaInterface;
 /// </summary>
 public static partial class DelegateFactoryImpl
 {
-class DG_Tweening_Core_DOGetter_UnityEngine_Color_Event
+class DG_Tweening_Core_DOGetter_UnityEngine_Color_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOGetter_UnityEngine_Color_Event(LuaFunction func)
     {
@@ -56,11 +53,8 @@ class DG_Tweening_Core_DOGetter_UnityEngine_Color_Event
     }
 }
 
-class DG_Tweening_Core_DOGetter_UnityEngine_Quaternion_Event
+class DG_Tweening_Core_DOGetter_UnityEngine_Quaternion_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOGetter_UnityEngine_Quaternion_Event(LuaFunction func)
     {
@@ -102,11 +96,8 @@ class DG_Tweening_Core_DOGetter_UnityEngine_Quaternion_Event
     }
 }
 
-class DG_Tweening_Core_DOGetter_UnityEngine_Vector2_Event
+class DG_Tweening_Core_DOGetter_UnityEngine_Vector2_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOGetter_UnityEngine_Vector2_Event(LuaFunction func)
     {
@@ -148,11 +139,8 @@ class DG_Tweening_Core_DOGetter_UnityEngine_Vector2_Event
     }
 }
 
-class DG_Tweening_Core_DOGetter_UnityEngine_Vector3_Event
+class DG_Tweening_Core_DOGetter_UnityEngine_Vector3_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOGetter_UnityEngine_Vector3_Event(LuaFunction func)
     {
@@ -194,11 +182,8 @@ class DG_Tweening_Core_DOGetter_UnityEngine_Vector3_Event
     }
 }
 
-class DG_Tweening_Core_DOGetter_UnityEngine_Vector4_Event
+class DG_Tweening_Core_DOGetter_UnityEngine_Vector4_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOGetter_UnityEngine_Vector4_Event(LuaFunction func)
     {
@@ -240,11 +225,8 @@ class DG_Tweening_Core_DOGetter_UnityEngine_Vector4_Event
     }
 }
 
-class DG_Tweening_Core_DOGetter_double_Event
+class DG_Tweening_Core_DOGetter_double_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOGetter_double_Event(LuaFunction func)
     {
@@ -284,11 +266,8 @@ class DG_Tweening_Core_DOGetter_double_Event
     }
 }
 
-class DG_Tweening_Core_DOGetter_float_Event
+class DG_Tweening_Core_DOGetter_float_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOGetter_float_Event(LuaFunction func)
     {
@@ -328,11 +307,8 @@ class DG_Tweening_Core_DOGetter_float_Event
     }
 }
 
-class DG_Tweening_Core_DOGetter_int_Event
+class DG_Tweening_Core_DOGetter_int_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOGetter_int_Event(LuaFunction func)
     {
@@ -372,11 +348,8 @@ class DG_Tweening_Core_DOGetter_int_Event
     }
 }
 
-class DG_Tweening_Core_DOGetter_long_Event
+class DG_Tweening_Core_DOGetter_long_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOGetter_long_Event(LuaFunction func)
     {
@@ -416,11 +389,8 @@ class DG_Tweening_Core_DOGetter_long_Event
     }
 }
 
-class DG_Tweening_Core_DOGetter_string_Event
+class DG_Tweening_Core_DOGetter_string_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOGetter_string_Event(LuaFunction func)
     {
@@ -460,11 +430,8 @@ class DG_Tweening_Core_DOGetter_string_Event
     }
 }
 
-class DG_Tweening_Core_DOGetter_uint_Event
+class DG_Tweening_Core_DOGetter_uint_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOGetter_uint_Event(LuaFunction func)
     {
@@ -504,11 +471,8 @@ class DG_Tweening_Core_DOGetter_uint_Event
     }
 }
 
-class DG_Tweening_Core_DOGetter_ulong_Event
+class DG_Tweening_Core_DOGetter_ulong_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOGetter_ulong_Event(LuaFunction func)
     {
@@ -548,11 +512,8 @@ class DG_Tweening_Core_DOGetter_ulong_Event
     }
 }
 
-class DG_Tweening_Core_DOSetter_UnityEngine_Color_Event
+class DG_Tweening_Core_DOSetter_UnityEngine_Color_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOSetter_UnityEngine_Color_Event(LuaFunction func)
     {
@@ -588,11 +549,8 @@ class DG_Tweening_Core_DOSetter_UnityEngine_Color_Event
     }
 }
 
-class DG_Tweening_Core_DOSetter_UnityEngine_Quaternion_Event
+class DG_Tweening_Core_DOSetter_UnityEngine_Quaternion_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOSetter_UnityEngine_Quaternion_Event(LuaFunction func)
     {
@@ -628,11 +586,8 @@ class DG_Tweening_Core_DOSetter_UnityEngine_Quaternion_Event
     }
 }
 
-class DG_Tweening_Core_DOSetter_UnityEngine_Vector2_Event
+class DG_Tweening_Core_DOSetter_UnityEngine_Vector2_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOSetter_UnityEngine_Vector2_Event(LuaFunction func)
     {
@@ -668,11 +623,8 @@ class DG_Tweening_Core_DOSetter_UnityEngine_Vector2_Event
     }
 }
 
-class DG_Tweening_Core_DOSetter_UnityEngine_Vector3_Event
+class DG_Tweening_Core_DOSetter_UnityEngine_Vector3_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOSetter_UnityEngine_Vector3_Event(LuaFunction func)
     {
@@ -708,11 +660,8 @@ class DG_Tweening_Core_DOSetter_UnityEngine_Vector3_Event
     }
 }
 
-class DG_Tweening_Core_DOSetter_UnityEngine_Vector4_Event
+class DG_Tweening_Core_DOSetter_UnityEngine_Vector4_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOSetter_UnityEngine_Vector4_Event(LuaFunction func)
     {
@@ -748,11 +697,8 @@ class DG_Tweening_Core_DOSetter_UnityEngine_Vector4_Event
     }
 }
 
-class DG_Tweening_Core_DOSetter_double_Event
+class DG_Tweening_Core_DOSetter_double_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOSetter_double_Event(LuaFunction func)
     {
@@ -788,11 +734,8 @@ class DG_Tweening_Core_DOSetter_double_Event
     }
 }
 
-class DG_Tweening_Core_DOSetter_float_Event
+class DG_Tweening_Core_DOSetter_float_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOSetter_float_Event(LuaFunction func)
     {
@@ -828,11 +771,8 @@ class DG_Tweening_Core_DOSetter_float_Event
     }
 }
 
-class DG_Tweening_Core_DOSetter_int_Event
+class DG_Tweening_Core_DOSetter_int_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOSetter_int_Event(LuaFunction func)
     {
@@ -868,11 +808,8 @@ class DG_Tweening_Core_DOSetter_int_Event
     }
 }
 
-class DG_Tweening_Core_DOSetter_long_Event
+class DG_Tweening_Core_DOSetter_long_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOSetter_long_Event(LuaFunction func)
     {
@@ -908,11 +845,8 @@ class DG_Tweening_Core_DOSetter_long_Event
     }
 }
 
-class DG_Tweening_Core_DOSetter_string_Event
+class DG_Tweening_Core_DOSetter_string_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOSetter_string_Event(LuaFunction func)
     {
@@ -948,11 +882,8 @@ class DG_Tweening_Core_DOSetter_string_Event
     }
 }
 
-class DG_Tweening_Core_DOSetter_uint_Event
+class DG_Tweening_Core_DOSetter_uint_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOSetter_uint_Event(LuaFunction func)
     {
@@ -988,11 +919,8 @@ class DG_Tweening_Core_DOSetter_uint_Event
     }
 }
 
-class DG_Tweening_Core_DOSetter_ulong_Event
+class DG_Tweening_Core_DOSetter_ulong_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOSetter_ulong_Event(LuaFunction func)
     {
@@ -1028,11 +956,8 @@ class DG_Tweening_Core_DOSetter_ulong_Event
     }
 }
 
-class DG_Tweening_TweenCallback_Event
+class DG_Tweening_TweenCallback_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_TweenCallback_Event(LuaFunction func)
     {
@@ -1066,11 +991,8 @@ class DG_Tweening_TweenCallback_Event
     }
 }
 
-class Network_TcpChannel_OnRevDataDelegate_Event
+class Network_TcpChannel_OnRevDataDelegate_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public Network_TcpChannel_OnRevDataDelegate_Event(LuaFunction func)
     {
@@ -1126,11 +1048,8 @@ class Network_TcpChannel_OnRevDataDelegate_Event
     }
 }
 
-class Spine_Unity_MeshGeneratorDelegate_Event
+class Spine_Unity_MeshGeneratorDelegate_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public Spine_Unity_MeshGeneratorDelegate_Event(LuaFunction func)
     {
@@ -1166,11 +1085,8 @@ class Spine_Unity_MeshGeneratorDelegate_Event
     }
 }
 
-class Spine_Unity_SkeletonRenderer_SkeletonRendererDelegate_Event
+class Spine_Unity_SkeletonRenderer_SkeletonRendererDelegate_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public Spine_Unity_SkeletonRenderer_SkeletonRendererDelegate_Event(LuaFunction func)
     {
@@ -1206,11 +1122,8 @@ class Spine_Unity_SkeletonRenderer_SkeletonRendererDelegate_Event
     }
 }
 
-class Spine_Unity_UpdateBonesDelegate_Event
+class Spine_Unity_UpdateBonesDelegate_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public Spine_Unity_UpdateBonesDelegate_Event(LuaFunction func)
     {
@@ -1246,11 +1159,8 @@ class Spine_Unity_UpdateBonesDelegate_Event
     }
 }
 
-class System_Action_Event
+class System_Action_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Action_Event(LuaFunction func)
     {
@@ -1284,11 +1194,8 @@ class System_Action_Event
     }
 }
 
-class System_Action_TMPro_TMP_TextInfo_Event
+class System_Action_TMPro_TMP_TextInfo_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Action_TMPro_TMP_TextInfo_Event(LuaFunction func)
     {
@@ -1324,11 +1231,8 @@ class System_Action_TMPro_TMP_TextInfo_Event
     }
 }
 
-class System_Action_UnityEngine_EventSystems_PointerEventData_Event
+class System_Action_UnityEngine_EventSystems_PointerEventData_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Action_UnityEngine_EventSystems_PointerEventData_Event(LuaFunction func)
     {
@@ -1364,11 +1268,8 @@ class System_Action_UnityEngine_EventSystems_PointerEventData_Event
     }
 }
 
-class System_Action_UnityEngine_Font_Event
+class System_Action_UnityEngine_Font_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Action_UnityEngine_Font_Event(LuaFunction func)
     {
@@ -1404,11 +1305,8 @@ class System_Action_UnityEngine_Font_Event
     }
 }
 
-class System_Action_UnityEngine_GameObject_Event
+class System_Action_UnityEngine_GameObject_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Action_UnityEngine_GameObject_Event(LuaFunction func)
     {
@@ -1444,11 +1342,8 @@ class System_Action_UnityEngine_GameObject_Event
     }
 }
 
-class System_Action_UnityEngine_GameObject_UnityEngine_GameObject_Event
+class System_Action_UnityEngine_GameObject_UnityEngine_GameObject_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Action_UnityEngine_GameObject_UnityEngine_GameObject_Event(LuaFunction func)
     {
@@ -1486,11 +1381,8 @@ class System_Action_UnityEngine_GameObject_UnityEngine_GameObject_Event
     }
 }
 
-class System_Action_UnityEngine_Networking_IMultipartFormSection_Event
+class System_Action_UnityEngine_Networking_IMultipartFormSection_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Action_UnityEngine_Networking_IMultipartFormSection_Event(LuaFunction func)
     {
@@ -1526,11 +1418,8 @@ class System_Action_UnityEngine_Networking_IMultipartFormSection_Event
     }
 }
 
-class System_Action_float_Event
+class System_Action_float_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Action_float_Event(LuaFunction func)
     {
@@ -1566,11 +1455,8 @@ class System_Action_float_Event
     }
 }
 
-class System_Action_int_Event
+class System_Action_int_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Action_int_Event(LuaFunction func)
     {
@@ -1606,11 +1492,8 @@ class System_Action_int_Event
     }
 }
 
-class System_Action_int_UnityEngine_GameObject_Event
+class System_Action_int_UnityEngine_GameObject_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Action_int_UnityEngine_GameObject_Event(LuaFunction func)
     {
@@ -1648,11 +1531,8 @@ class System_Action_int_UnityEngine_GameObject_Event
     }
 }
 
-class System_Action_object_Event
+class System_Action_object_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Action_object_Event(LuaFunction func)
     {
@@ -1688,11 +1568,8 @@ class System_Action_object_Event
     }
 }
 
-class System_Action_string_Event
+class System_Action_string_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Action_string_Event(LuaFunction func)
     {
@@ -1728,11 +1605,8 @@ class System_Action_string_Event
     }
 }
 
-class System_Comparison_UnityEngine_Networking_IMultipartFormSection_Event
+class System_Comparison_UnityEngine_Networking_IMultipartFormSection_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Comparison_UnityEngine_Networking_IMultipartFormSection_Event(LuaFunction func)
     {
@@ -1776,11 +1650,8 @@ class System_Comparison_UnityEngine_Networking_IMultipartFormSection_Event
     }
 }
 
-class System_Comparison_int_Event
+class System_Comparison_int_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Comparison_int_Event(LuaFunction func)
     {
@@ -1824,11 +1695,8 @@ class System_Comparison_int_Event
     }
 }
 
-class System_Func_UnityEngine_LogType_object_bool_Event
+class System_Func_UnityEngine_LogType_object_bool_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Func_UnityEngine_LogType_object_bool_Event(LuaFunction func)
     {
@@ -1872,11 +1740,8 @@ class System_Func_UnityEngine_LogType_object_bool_Event
     }
 }
 
-class System_Func_float_float_Event
+class System_Func_float_float_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Func_float_float_Event(LuaFunction func)
     {
@@ -1918,11 +1783,8 @@ class System_Func_float_float_Event
     }
 }
 
-class System_Func_int_string_TMPro_TMP_SpriteAsset_Event
+class System_Func_int_string_TMPro_TMP_SpriteAsset_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Func_int_string_TMPro_TMP_SpriteAsset_Event(LuaFunction func)
     {
@@ -1968,11 +1830,8 @@ class System_Func_int_string_TMPro_TMP_SpriteAsset_Event
     }
 }
 
-class System_Predicate_UnityEngine_Networking_IMultipartFormSection_Event
+class System_Predicate_UnityEngine_Networking_IMultipartFormSection_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Predicate_UnityEngine_Networking_IMultipartFormSection_Event(LuaFunction func)
     {
@@ -2014,11 +1873,8 @@ class System_Predicate_UnityEngine_Networking_IMultipartFormSection_Event
     }
 }
 
-class System_Predicate_int_Event
+class System_Predicate_int_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Predicate_int_Event(LuaFunction func)
     {
@@ -2060,11 +1916,8 @@ class System_Predicate_int_Event
     }
 }
 
-class System_Predicate_string_Event
+class System_Predicate_string_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Predicate_string_Event(LuaFunction func)
     {
@@ -2106,11 +1959,8 @@ class System_Predicate_string_Event
     }
 }
 
-class TMPro_TMP_InputField_OnValidateInput_Event
+class TMPro_TMP_InputField_OnValidateInput_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public TMPro_TMP_InputField_OnValidateInput_Event(LuaFunction func)
     {
@@ -2156,11 +2006,8 @@ class TMPro_TMP_InputField_OnValidateInput_Event
     }
 }
 
-class UnityEngine_Canvas_WillRenderCanvases_Event
+class UnityEngine_Canvas_WillRenderCanvases_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_Canvas_WillRenderCanvases_Event(LuaFunction func)
     {
@@ -2194,11 +2041,8 @@ class UnityEngine_Canvas_WillRenderCanvases_Event
     }
 }
 
-class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IBeginDragHandler_Event
+class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IBeginDragHandler_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IBeginDragHandler_Event(LuaFunction func)
     {
@@ -2236,11 +2080,8 @@ class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSyst
     }
 }
 
-class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_ICancelHandler_Event
+class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_ICancelHandler_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_ICancelHandler_Event(LuaFunction func)
     {
@@ -2278,11 +2119,8 @@ class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSyst
     }
 }
 
-class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IDeselectHandler_Event
+class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IDeselectHandler_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IDeselectHandler_Event(LuaFunction func)
     {
@@ -2320,11 +2158,8 @@ class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSyst
     }
 }
 
-class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IDragHandler_Event
+class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IDragHandler_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IDragHandler_Event(LuaFunction func)
     {
@@ -2362,11 +2197,8 @@ class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSyst
     }
 }
 
-class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IDropHandler_Event
+class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IDropHandler_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IDropHandler_Event(LuaFunction func)
     {
@@ -2404,11 +2236,8 @@ class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSyst
     }
 }
 
-class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IEndDragHandler_Event
+class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IEndDragHandler_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IEndDragHandler_Event(LuaFunction func)
     {
@@ -2446,11 +2275,8 @@ class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSyst
     }
 }
 
-class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IInitializePotentialDragHandler_Event
+class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IInitializePotentialDragHandler_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IInitializePotentialDragHandler_Event(LuaFunction func)
     {
@@ -2488,11 +2314,8 @@ class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSyst
     }
 }
 
-class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IMoveHandler_Event
+class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IMoveHandler_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IMoveHandler_Event(LuaFunction func)
     {
@@ -2530,11 +2353,8 @@ class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSyst
     }
 }
 
-class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IPointerClickHandler_Event
+class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IPointerClickHandler_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IPointerClickHandler_Event(LuaFunction func)
     {
@@ -2572,11 +2392,8 @@ class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSyst
     }
 }
 
-class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IPointerDownHandler_Event
+class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IPointerDownHandler_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IPointerDownHandler_Event(LuaFunction func)
     {
@@ -2614,11 +2431,8 @@ class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSyst
     }
 }
 
-class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IPointerEnterHandler_Event
+class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IPointerEnterHandler_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IPointerEnterHandler_Event(LuaFunction func)
     {
@@ -2656,11 +2470,8 @@ class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSyst
     }
 }
 
-class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IPointerExitHandler_Event
+class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IPointerExitHandler_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IPointerExitHandler_Event(LuaFunction func)
     {
@@ -2698,11 +2509,8 @@ class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSyst
     }
 }
 
-class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IPointerMoveHandler_Event
+class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IPointerMoveHandler_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IPointerMoveHandler_Event(LuaFunction func)
     {
@@ -2740,11 +2548,8 @@ class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSyst
     }
 }
 
-class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IPointerUpHandler_Event
+class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IPointerUpHandler_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IPointerUpHandler_Event(LuaFunction func)
     {
@@ -2782,11 +2587,8 @@ class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSyst
     }
 }
 
-class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IScrollHandler_Event
+class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IScrollHandler_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IScrollHandler_Event(LuaFunction func)
     {
@@ -2824,11 +2626,8 @@ class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSyst
     }
 }
 
-class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_ISelectHandler_Event
+class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_ISelectHandler_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_ISelectHandler_Event(LuaFunction func)
     {
@@ -2866,11 +2665,8 @@ class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSyst
     }
 }
 
-class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_ISubmitHandler_Event
+class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_ISubmitHandler_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_ISubmitHandler_Event(LuaFunction func)
     {
@@ -2908,11 +2704,8 @@ class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSyst
     }
 }
 
-class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IUpdateSelectedHandler_Event
+class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IUpdateSelectedHandler_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSystems_IUpdateSelectedHandler_Event(LuaFunction func)
     {
@@ -2950,11 +2743,8 @@ class UnityEngine_EventSystems_ExecuteEvents_EventFunction_UnityEngine_EventSyst
     }
 }
 
-class UnityEngine_Events_UnityAction_Event
+class UnityEngine_Events_UnityAction_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_Events_UnityAction_Event(LuaFunction func)
     {
@@ -2988,11 +2778,8 @@ class UnityEngine_Events_UnityAction_Event
     }
 }
 
-class UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_Event
+class UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_Event(LuaFunction func)
     {
@@ -3028,11 +2815,8 @@ class UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_Event
     }
 }
 
-class UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene_Event
+class UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene_Event(LuaFunction func)
     {
@@ -3070,11 +2854,8 @@ class UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngi
     }
 }
 
-class UnityEngine_Events_UnityAction_UnityEngine_SpriteRenderer_Event
+class UnityEngine_Events_UnityAction_UnityEngine_SpriteRenderer_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_Events_UnityAction_UnityEngine_SpriteRenderer_Event(LuaFunction func)
     {
@@ -3110,11 +2891,8 @@ class UnityEngine_Events_UnityAction_UnityEngine_SpriteRenderer_Event
     }
 }
 
-class UnityEngine_Events_UnityAction_UnityEngine_Vector2_Event
+class UnityEngine_Events_UnityAction_UnityEngine_Vector2_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_Events_UnityAction_UnityEngine_Vector2_Event(LuaFunction func)
     {
@@ -3150,11 +2928,8 @@ class UnityEngine_Events_UnityAction_UnityEngine_Vector2_Event
     }
 }
 
-class UnityEngine_Events_UnityAction_bool_Event
+class UnityEngine_Events_UnityAction_bool_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_Events_UnityAction_bool_Event(LuaFunction func)
     {
@@ -3190,11 +2965,8 @@ class UnityEngine_Events_UnityAction_bool_Event
     }
 }
 
-class UnityEngine_Events_UnityAction_float_Event
+class UnityEngine_Events_UnityAction_float_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_Events_UnityAction_float_Event(LuaFunction func)
     {
@@ -3230,11 +3002,8 @@ class UnityEngine_Events_UnityAction_float_Event
     }
 }
 
-class UnityEngine_Events_UnityAction_int_Event
+class UnityEngine_Events_UnityAction_int_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_Events_UnityAction_int_Event(LuaFunction func)
     {
@@ -3270,11 +3039,8 @@ class UnityEngine_Events_UnityAction_int_Event
     }
 }
 
-class UnityEngine_Events_UnityAction_string_Event
+class UnityEngine_Events_UnityAction_string_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_Events_UnityAction_string_Event(LuaFunction func)
     {
@@ -3310,11 +3076,8 @@ class UnityEngine_Events_UnityAction_string_Event
     }
 }
 
-class UnityEngine_Font_FontTextureRebuildCallback_Event
+class UnityEngine_Font_FontTextureRebuildCallback_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_Font_FontTextureRebuildCallback_Event(LuaFunction func)
     {
@@ -3348,11 +3111,8 @@ class UnityEngine_Font_FontTextureRebuildCallback_Event
     }
 }
 
-class UnityEngine_UI_InputField_OnValidateInput_Event
+class UnityEngine_UI_InputField_OnValidateInput_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_UI_InputField_OnValidateInput_Event(LuaFunction func)
     {
@@ -3398,11 +3158,8 @@ class UnityEngine_UI_InputField_OnValidateInput_Event
     }
 }
 
-class Spine_AnimationState_TrackEntryDelegate_Event
+class Spine_AnimationState_TrackEntryDelegate_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public Spine_AnimationState_TrackEntryDelegate_Event(LuaFunction func)
     {
@@ -3470,11 +3227,8 @@ class Spine_AnimationState_TrackEntryDelegate_Event
         ToLua.Push(L, o);
     }
 
-class Spine_AnimationState_TrackEntryEventDelegate_Event
+class Spine_AnimationState_TrackEntryEventDelegate_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public Spine_AnimationState_TrackEntryEventDelegate_Event(LuaFunction func)
     {
@@ -3544,11 +3298,8 @@ class Spine_AnimationState_TrackEntryEventDelegate_Event
         ToLua.Push(L, o);
     }
 
-class Spine_Unity_SkeletonRenderer_InstructionDelegate_Event
+class Spine_Unity_SkeletonRenderer_InstructionDelegate_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public Spine_Unity_SkeletonRenderer_InstructionDelegate_Event(LuaFunction func)
     {
@@ -3616,11 +3367,8 @@ class Spine_Unity_SkeletonRenderer_InstructionDelegate_Event
         ToLua.Push(L, o);
     }
 
-class Cinemachine_CinemachineFreeLook_CreateRigDelegate_Event
+class Cinemachine_CinemachineFreeLook_CreateRigDelegate_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public Cinemachine_CinemachineFreeLook_CreateRigDelegate_Event(LuaFunction func)
     {
@@ -3700,11 +3448,8 @@ class Cinemachine_CinemachineFreeLook_CreateRigDelegate_Event
         ToLua.Push(L, o);
     }
 
-class Cinemachine_CinemachineFreeLook_DestroyRigDelegate_Event
+class Cinemachine_CinemachineFreeLook_DestroyRigDelegate_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public Cinemachine_CinemachineFreeLook_DestroyRigDelegate_Event(LuaFunction func)
     {
@@ -3772,11 +3517,8 @@ class Cinemachine_CinemachineFreeLook_DestroyRigDelegate_Event
         ToLua.Push(L, o);
     }
 
-class Cinemachine_CinemachineVirtualCamera_CreatePipelineDelegate_Event
+class Cinemachine_CinemachineVirtualCamera_CreatePipelineDelegate_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public Cinemachine_CinemachineVirtualCamera_CreatePipelineDelegate_Event(LuaFunction func)
     {
@@ -3856,11 +3598,8 @@ class Cinemachine_CinemachineVirtualCamera_CreatePipelineDelegate_Event
         ToLua.Push(L, o);
     }
 
-class Cinemachine_CinemachineVirtualCamera_DestroyPipelineDelegate_Event
+class Cinemachine_CinemachineVirtualCamera_DestroyPipelineDelegate_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public Cinemachine_CinemachineVirtualCamera_DestroyPipelineDelegate_Event(LuaFunction func)
     {
@@ -3928,11 +3667,8 @@ class Cinemachine_CinemachineVirtualCamera_DestroyPipelineDelegate_Event
         ToLua.Push(L, o);
     }
 
-class NativeShare_ShareResultCallback_Event
+class NativeShare_ShareResultCallback_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public NativeShare_ShareResultCallback_Event(LuaFunction func)
     {
@@ -4002,11 +3738,8 @@ class NativeShare_ShareResultCallback_Event
         ToLua.Push(L, o);
     }
 
-class System_Action_UnityEngine_Playables_PlayableDirector_Event
+class System_Action_UnityEngine_Playables_PlayableDirector_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Action_UnityEngine_Playables_PlayableDirector_Event(LuaFunction func)
     {
@@ -4074,11 +3807,8 @@ class System_Action_UnityEngine_Playables_PlayableDirector_Event
         ToLua.Push(L, o);
     }
 
-class System_Action_UnityEngine_Vector2_Event
+class System_Action_UnityEngine_Vector2_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Action_UnityEngine_Vector2_Event(LuaFunction func)
     {
@@ -4146,11 +3876,8 @@ class System_Action_UnityEngine_Vector2_Event
         ToLua.Push(L, o);
     }
 
-class System_Action_strings_Event
+class System_Action_strings_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Action_strings_Event(LuaFunction func)
     {
@@ -4218,11 +3945,8 @@ class System_Action_strings_Event
         ToLua.Push(L, o);
     }
 
-class UnityEngine_UI_LoopScrollRect_ProvideDataDelegate_Event
+class UnityEngine_UI_LoopScrollRect_ProvideDataDelegate_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_UI_LoopScrollRect_ProvideDataDelegate_Event(LuaFunction func)
     {

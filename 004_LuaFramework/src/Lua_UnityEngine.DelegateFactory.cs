@@ -12,11 +12,8 @@ public static partial class DelegateFactoryImpl {
 /// passed as self before any arguments, so the Lua side receives it as its first parameter, as with
 /// a colon call.
 /// </summary>
-class DG_Tweening_Core_DOGetter_UnityEngine_Rect_Event
+class DG_Tweening_Core_DOGetter_UnityEngine_Rect_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     /// <summary>
     /// Starts true so the two-argument constructor keeps it. Only the single-argument constructor
     /// clears it, and Call then pushes no self table.
@@ -156,11 +153,8 @@ public static partial class DelegateFactoryImpl {
 /// Wraps a Lua function as a DOTween setter for Rect. The tweened value is pushed after the
 /// optional self table.
 /// </summary>
-class DG_Tweening_Core_DOSetter_UnityEngine_Rect_Event
+class DG_Tweening_Core_DOSetter_UnityEngine_Rect_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOSetter_UnityEngine_Rect_Event(LuaFunction func)
     {
@@ -255,11 +249,8 @@ public static partial class DelegateFactoryImpl {
 /// Wraps a Lua function as a DOTween getter for RectOffset, which is a reference type. The result
 /// is read from oldTop + 1, as in the Rect getter.
 /// </summary>
-class DG_Tweening_Core_DOGetter_UnityEngine_RectOffset_Event
+class DG_Tweening_Core_DOGetter_UnityEngine_RectOffset_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOGetter_UnityEngine_RectOffset_Event(LuaFunction func)
     {
@@ -358,11 +349,8 @@ public static partial class DelegateFactoryImpl {
 /// Wraps a Lua function as a DOTween setter for RectOffset. The same instance is pushed by
 /// reference, not copied field by field.
 /// </summary>
-class DG_Tweening_Core_DOSetter_UnityEngine_RectOffset_Event
+class DG_Tweening_Core_DOSetter_UnityEngine_RectOffset_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_Core_DOSetter_UnityEngine_RectOffset_Event(LuaFunction func)
     {
@@ -453,11 +441,8 @@ public static partial class DelegateFactoryImpl {
 /// Wraps a Lua function as a TweenCallback&lt;int&gt;. The int is pushed as a Lua number, so the
 /// script sees a number rather than a separate integer type.
 /// </summary>
-class DG_Tweening_TweenCallback_int_Event
+class DG_Tweening_TweenCallback_int_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_TweenCallback_int_Event(LuaFunction func)
     {
@@ -550,11 +535,8 @@ public static partial class DelegateFactoryImpl {
 /// Wraps a Lua function as a DOTween EaseFunction. The four floats are pushed in declaration order,
 /// and a single float result is expected back.
 /// </summary>
-class DG_Tweening_EaseFunction_Event
+class DG_Tweening_EaseFunction_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public DG_Tweening_EaseFunction_Event(LuaFunction func)
     {
@@ -664,11 +646,8 @@ public static partial class DelegateFactoryImpl {
 /// <summary>
 /// Wraps a Lua function as a Camera.CameraCallback. The camera is pushed as a userdata object.
 /// </summary>
-class UnityEngine_Camera_CameraCallback_Event
+class UnityEngine_Camera_CameraCallback_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_Camera_CameraCallback_Event(LuaFunction func)
     {
@@ -759,11 +738,8 @@ public static partial class DelegateFactoryImpl {
 /// Wraps a Lua function as a RectTransform.ReapplyDrivenProperties handler. The affected
 /// RectTransform is its only argument.
 /// </summary>
-class UnityEngine_RectTransform_ReapplyDrivenProperties_Event
+class UnityEngine_RectTransform_ReapplyDrivenProperties_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_RectTransform_ReapplyDrivenProperties_Event(LuaFunction func)
     {
@@ -854,11 +830,8 @@ public static partial class DelegateFactoryImpl {
 /// Wraps a Lua function as an advertising-identifier callback. Two strings around a bool are pushed
 /// in declaration order.
 /// </summary>
-class UnityEngine_Application_AdvertisingIdentifierCallback_Event
+class UnityEngine_Application_AdvertisingIdentifierCallback_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_Application_AdvertisingIdentifierCallback_Event(LuaFunction func)
     {
@@ -956,11 +929,8 @@ public static partial class DelegateFactoryImpl {
 /// Wraps a Lua function as a low-memory notice. It takes no arguments, so only self is ever pushed,
 /// and only when hasSelf is true.
 /// </summary>
-class UnityEngine_Application_LowMemoryCallback_Event
+class UnityEngine_Application_LowMemoryCallback_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_Application_LowMemoryCallback_Event(LuaFunction func)
     {
@@ -1050,11 +1020,8 @@ public static partial class DelegateFactoryImpl {
 /// Wraps a Lua function as an Application.LogCallback. The message, the second string and the
 /// LogType are pushed in that order.
 /// </summary>
-class UnityEngine_Application_LogCallback_Event
+class UnityEngine_Application_LogCallback_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_Application_LogCallback_Event(LuaFunction func)
     {
@@ -1149,11 +1116,8 @@ public static partial class DelegateFactoryImpl {
 /// <summary>
 /// Wraps a Lua function as Action&lt;bool&gt;. The value is pushed as a Lua boolean.
 /// </summary>
-class System_Action_bool_Event
+class System_Action_bool_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Action_bool_Event(LuaFunction func)
     {
@@ -1244,11 +1208,8 @@ public static partial class DelegateFactoryImpl {
 /// Wraps a Lua function as Func&lt;bool&gt;. The result is converted with lua_toboolean, so any Lua
 /// value other than nil or false counts as true.
 /// </summary>
-class System_Func_bool_Event
+class System_Func_bool_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Func_bool_Event(LuaFunction func)
     {
@@ -1346,11 +1307,8 @@ public static partial class DelegateFactoryImpl {
 /// Wraps a Lua function as the contact-modification action. The PhysicsScene is pushed with Push
 /// and the NativeArray with PushValue.
 /// </summary>
-class System_Action_UnityEngine_PhysicsScene_Unity_Collections_NativeArray_UnityEngine_ModifiableContactPair_Event
+class System_Action_UnityEngine_PhysicsScene_Unity_Collections_NativeArray_UnityEngine_ModifiableContactPair_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Action_UnityEngine_PhysicsScene_Unity_Collections_NativeArray_UnityEngine_ModifiableContactPair_Event(LuaFunction func)
     {
@@ -1445,11 +1403,8 @@ public static partial class DelegateFactoryImpl {
 /// <summary>
 /// Wraps a Lua function as an AudioClip PCM reader. The float buffer is pushed as an array.
 /// </summary>
-class UnityEngine_AudioClip_PCMReaderCallback_Event
+class UnityEngine_AudioClip_PCMReaderCallback_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_AudioClip_PCMReaderCallback_Event(LuaFunction func)
     {
@@ -1543,11 +1498,8 @@ public static partial class DelegateFactoryImpl {
 /// Wraps a Lua function as the PCM set-position callback. The new position is pushed as a Lua
 /// number.
 /// </summary>
-class UnityEngine_AudioClip_PCMSetPositionCallback_Event
+class UnityEngine_AudioClip_PCMSetPositionCallback_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_AudioClip_PCMSetPositionCallback_Event(LuaFunction func)
     {
@@ -1639,11 +1591,8 @@ public static partial class DelegateFactoryImpl {
 /// Wraps a Lua function as Action&lt;AsyncOperation&gt;. The finished operation is pushed as a
 /// userdata object.
 /// </summary>
-class System_Action_UnityEngine_AsyncOperation_Event
+class System_Action_UnityEngine_AsyncOperation_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public System_Action_UnityEngine_AsyncOperation_Event(LuaFunction func)
     {
@@ -1735,11 +1684,8 @@ public static partial class DelegateFactoryImpl {
 /// Wraps a Lua function as a scene-loaded UnityAction. The Scene struct is pushed first, followed
 /// by the LoadSceneMode enum.
 /// </summary>
-class UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode_Event
+class UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode_Event : LuaDelegate
 {
-    public LuaFunction func;
-    public LuaTable self;
-    public System.Reflection.MethodInfo method;
     public bool hasSelf = true;
     public UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode_Event(LuaFunction func)
     {

@@ -1,7 +1,9 @@
 // Stands in for tolua's LuaBaseRef, LuaFunction, LuaTable and LuaDelegate: C# handles on Lua
-// values, held by a registry reference. Two handles on the same Lua value are equal.
+// values, held by a registry reference. Two handles on the same Lua value are equal. A call holds
+// the state's lock from BeginPCall to EndPCall (or to PCall's error).
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using static LuaInterface.LuaNative;
 
 namespace LuaInterface
@@ -27,10 +29,15 @@ namespace LuaInterface
 
         public void Dispose()
         {
-            if (reference > 0 && !luaState.Closed) luaL_unref(luaState, LUA_REGISTRYINDEX, reference);
-            reference = 0;
+            lock (luaState.gate)
+            {
+                if (reference > 0 && !luaState.Closed) luaL_unref(luaState, LUA_REGISTRYINDEX, reference);
+                reference = 0;
+            }
             GC.SuppressFinalize(this);
         }
+
+        internal bool Alive { get { return reference > 0; } }
 
         /// <summary>Queues the reference for release at the state's next call into Lua.</summary>
         internal void Release()
@@ -83,6 +90,7 @@ namespace LuaInterface
         /// <summary>Pushes the function alone, so its results start just above the old top.</summary>
         public void BeginPCall()
         {
+            Monitor.Enter(luaState.gate);
             luaState.Flush();
             IntPtr L = luaState;
             lua_checkstack(L, 8);
@@ -103,6 +111,7 @@ namespace LuaInterface
             {
                 string msg = ToStr(L, -1);
                 lua_settop(L, tops.Pop());
+                Monitor.Exit(luaState.gate);
                 throw new LuaException(msg);
             }
             lua_remove(L, top + 1);
@@ -111,6 +120,7 @@ namespace LuaInterface
         public void EndPCall()
         {
             lua_settop(luaState, tops.Pop());
+            Monitor.Exit(luaState.gate);
         }
 
         public void Call()
@@ -138,14 +148,17 @@ namespace LuaInterface
         {
             get
             {
-                IntPtr L = luaState;
-                int top = lua_gettop(L);
-                Push(L);
-                PushString(L, key);
-                lua_rawget(L, -2);
-                object o = ToLua.ToVarObject(L, -1);
-                lua_settop(L, top);
-                return o;
+                lock (luaState.gate)
+                {
+                    IntPtr L = luaState;
+                    int top = lua_gettop(L);
+                    Push(L);
+                    PushString(L, key);
+                    lua_rawget(L, -2);
+                    object o = ToLua.ToVarObject(L, -1);
+                    lua_settop(L, top);
+                    return o;
+                }
             }
         }
     }

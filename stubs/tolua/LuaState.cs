@@ -1,6 +1,8 @@
 // Stands in for tolua's LuaState: one Lua 5.4 VM (native lua54 from the KeraLua package), the
 // registration API the generated wraps call (modules, classes, enums, static libs, preloads), calls
-// of global Lua functions, and the table of C# objects that Lua holds as userdata.
+// of global Lua functions, and the table of C# objects that Lua holds as userdata. A number key on
+// an object goes to its class's `.geti`/`.seti`. One thread at a time enters the state: each call
+// into Lua from C# holds the state's re-entrant lock until it returns.
 //
 // Errors: a C# callback never raises a Lua error itself (a longjmp across managed frames crashes
 // .NET on Linux). Every registered function is a C closure over one managed dispatcher, wrapped in a
@@ -12,6 +14,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text;
+using System.Threading;
 using static LuaInterface.LuaNative;
 
 namespace LuaInterface
@@ -56,8 +59,16 @@ local function newclass(c)
   c = c or {}
   if rawget(c, GET) == nil then
     rawset(c, GET, {}) rawset(c, SET, {}) rawset(c, TAG, true)
-    local function index(o, k) return find(c, o, k) end
-    local function newindex(o, k, v) return assign(c, o, k, v) end
+    local function index(o, k)
+      local g = type(k) == 'number' and find(c, c, '.geti')
+      if g then return g(o, k) end
+      return find(c, o, k)
+    end
+    local function newindex(o, k, v)
+      local s = type(k) == 'number' and find(c, c, '.seti')
+      if s then return s(o, k, v) end
+      return assign(c, o, k, v)
+    end
     rawset(c, '__index', index) rawset(c, '__newindex', newindex)
     rawset(c, '__gc', collect) rawset(c, '__tostring', tostrw) rawset(c, '__eq', eqw)
     setmetatable(c, { __index = index, __newindex = newindex })
@@ -89,6 +100,9 @@ return mk, newclass, bindthis, getf, setmetatable({}, { __mode = 'v' }), debug.t
         IntPtr L;
         readonly int mkRef, newclassRef, bindthisRef, getfRef, uboxRef, tracebackRef, objectMetaRef;
         readonly Dictionary<Type, int> classRefs = new Dictionary<Type, int>();
+        readonly Dictionary<IntPtr, Type> classTypes = new Dictionary<IntPtr, Type>();
+        readonly int[] valueMetaRefs = new int[8];
+        internal readonly object gate = new object();
         readonly Dictionary<Type, Type> baseTypes = new Dictionary<Type, Type>();
         readonly Dictionary<Type, int> linked = new Dictionary<Type, int>();
         readonly Dictionary<Type, int> metaCache = new Dictionary<Type, int>();
@@ -132,6 +146,23 @@ return mk, newclass, bindthis, getf, setmetatable({}, { __mode = 'v' }), debug.t
             luaL_loadbufferx(L, print, (UIntPtr)print.Length, "=print", null);
             PushFunction(L, Print);
             lua_pcall(L, 1, 0, 0);
+            OpenBaseLibs();
+        }
+
+        /// <summary>What tolua registers before the binder: typeof, System.Array, System.Delegate
+        /// and UnityEngine.Object.</summary>
+        void OpenBaseLibs()
+        {
+            BeginModule(null);
+            RegFunction("typeof", TypeOf);
+            BeginModule("System");
+            System_ArrayWrap.Register(this);
+            System_DelegateWrap.Register(this);
+            EndModule();
+            BeginModule("UnityEngine");
+            UnityEngine_ObjectWrap.Register(this);
+            EndModule();
+            EndModule();
         }
 
         int NewClass(Action fill)
@@ -161,11 +192,14 @@ return mk, newclass, bindthis, getf, setmetatable({}, { __mode = 'v' }), debug.t
 
         public void Dispose()
         {
-            if (L == IntPtr.Zero) return;
-            IntPtr l = L;
-            lua_close(l);
-            states.Remove(l);
-            L = IntPtr.Zero;
+            lock (gate)
+            {
+                if (L == IntPtr.Zero) return;
+                IntPtr l = L;
+                lua_close(l);
+                states.Remove(l);
+                L = IntPtr.Zero;
+            }
         }
 
         internal bool Closed { get { return L == IntPtr.Zero; } }
@@ -174,19 +208,25 @@ return mk, newclass, bindthis, getf, setmetatable({}, { __mode = 'v' }), debug.t
 
         public void DoString(string chunk, string chunkName = "LuaState.DoString")
         {
-            int top = lua_gettop(L);
-            Run(Encoding.UTF8.GetBytes(chunk), chunkName, 0);
-            lua_settop(L, top);
+            lock (gate)
+            {
+                int top = lua_gettop(L);
+                Run(Encoding.UTF8.GetBytes(chunk), chunkName, 0);
+                lua_settop(L, top);
+            }
         }
 
         /// <summary>Runs the chunk and returns its first result as T.</summary>
         public T DoString<T>(string chunk, string chunkName = "LuaState.DoString")
         {
-            int top = lua_gettop(L);
-            Run(Encoding.UTF8.GetBytes(chunk), chunkName, 1);
-            T ret = ToLua.ToValue<T>(L, top + 1);
-            lua_settop(L, top);
-            return ret;
+            lock (gate)
+            {
+                int top = lua_gettop(L);
+                Run(Encoding.UTF8.GetBytes(chunk), chunkName, 1);
+                T ret = ToLua.ToValue<T>(L, top + 1);
+                lua_settop(L, top);
+                return ret;
+            }
         }
 
         /// <summary>Runs a Lua file found by LuaFileUtils.Instance.ReadFile.</summary>
@@ -194,9 +234,12 @@ return mk, newclass, bindthis, getf, setmetatable({}, { __mode = 'v' }), debug.t
         {
             byte[] bytes = LuaFileUtils.Instance.ReadFile(fileName);
             if (bytes == null) throw new LuaException("cannot open " + fileName);
-            int top = lua_gettop(L);
-            Run(bytes, "@" + fileName, 0);
-            lua_settop(L, top);
+            lock (gate)
+            {
+                int top = lua_gettop(L);
+                Run(bytes, "@" + fileName, 0);
+                lua_settop(L, top);
+            }
         }
 
         void Run(byte[] bytes, string chunkName, int nresults)
@@ -231,6 +274,11 @@ return mk, newclass, bindthis, getf, setmetatable({}, { __mode = 'v' }), debug.t
         }
 
         void CallGlobal(string funcName, bool beLogMiss, params object[] args)
+        {
+            lock (gate) CallGlobalLocked(funcName, beLogMiss, args);
+        }
+
+        void CallGlobalLocked(string funcName, bool beLogMiss, object[] args)
         {
             Flush();
             int top = lua_gettop(L);
@@ -273,9 +321,15 @@ return mk, newclass, bindthis, getf, setmetatable({}, { __mode = 'v' }), debug.t
             return GetLuaDelegate(func, null);
         }
 
+        /// <summary>The delegate target cached for func and self, unless its function was
+        /// released since (RemoveDelegate disposes it).</summary>
         public LuaDelegate GetLuaDelegate(LuaFunction func, LuaTable self)
         {
-            delegates.TryGetValue((func, self), out LuaDelegate d);
+            if (delegates.TryGetValue((func, self), out LuaDelegate d) && !d.func.Alive)
+            {
+                delegates.Remove((func, self));
+                d = null;
+            }
             return d;
         }
 
@@ -325,6 +379,7 @@ return mk, newclass, bindthis, getf, setmetatable({}, { __mode = 'v' }), debug.t
                 lua_pushvalue(L, -1);
                 classRefs[t] = luaL_ref(L, LUA_REGISTRYINDEX);
             }
+            classTypes[lua_topointer(L, -1)] = t;
             baseTypes[t] = baseType;
             metaCache.Clear();
         }
@@ -577,6 +632,38 @@ return mk, newclass, bindthis, getf, setmetatable({}, { __mode = 'v' }), debug.t
             lua_pop(L, 2);
             if (ours) o = objs[Marshal.ReadInt32(lua_touserdata(L, idx))];
             return ours;
+        }
+
+        /// <summary>typeof(class table): the System.Type that the class was registered for.</summary>
+        static int TypeOf(IntPtr L)
+        {
+            if (lua_type(L, 1) != LUA_TTABLE || !Get(L).classTypes.TryGetValue(lua_topointer(L, 1), out Type t))
+                throw LuaDLL.ArgError(L, 1, "class");
+            ToLua.Push(L, t);
+            return 1;
+        }
+
+        /// <summary>Pushes the metatable of the engine value type number index (see ToLua.Unity.cs):
+        /// its [Tag] is the number, __name the type's name; __tostring and __eq those of the value.</summary>
+        internal void PushValueMeta(IntPtr L, int index, Type t)
+        {
+            if (valueMetaRefs[index] == 0)
+            {
+                lua_createtable(L, 0, 4);
+                lua_pushinteger(L, index);
+                lua_rawsetp(L, -2, Tag);
+                PushString(L, "__name");
+                PushString(L, t.FullName);
+                lua_rawset(L, -3);
+                PushString(L, "__tostring");
+                PushFunction(L, ToLua.op_ToString);
+                lua_rawset(L, -3);
+                PushString(L, "__eq");
+                PushFunction(L, Equal);
+                lua_rawset(L, -3);
+                valueMetaRefs[index] = luaL_ref(L, LUA_REGISTRYINDEX);
+            }
+            lua_getref(L, valueMetaRefs[index]);
         }
 
         static int Print(IntPtr L)

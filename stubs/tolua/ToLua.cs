@@ -1,5 +1,6 @@
 // Stands in for tolua's ToLua: moving values between the Lua stack and C#. C# objects travel as
-// userdata of their class table (LuaState.MetaRef); strings are UTF-8; numbers read as double.
+// userdata of their class table (LuaState.MetaRef), the engine's value types as tables
+// (ToLua.Unity.cs); strings are UTF-8; numbers read as double.
 using System;
 using System.Collections.Generic;
 using static LuaInterface.LuaNative;
@@ -28,10 +29,12 @@ namespace LuaInterface
             return TypeNames[lua_type(L, idx) + 1];
         }
 
-        /// <summary>nil gives null; otherwise the userdata's object must be a t.</summary>
+        /// <summary>nil gives null; an engine value type reads from a table; otherwise the
+        /// userdata's object must be a t.</summary>
         public static object CheckObject(IntPtr L, int stackPos, Type type)
         {
             if (lua_type(L, stackPos) <= LUA_TNIL) return null;
+            if (lua_type(L, stackPos) == LUA_TTABLE && TryToUnityValue(L, stackPos, type, out object v)) return v;
             if (LuaState.Get(L).TryGetObject(L, stackPos, out object o) && type.IsInstanceOfType(o)) return o;
             throw LuaDLL.ArgError(L, stackPos, LuaMisc.GetTypeName(type));
         }
@@ -47,8 +50,8 @@ namespace LuaInterface
             value = o == null ? default(T) : (T)o;
         }
 
-        /// <summary>Any Lua value as a C# object: numbers as double, tables and functions as
-        /// references, userdata as its object.</summary>
+        /// <summary>Any Lua value as a C# object: numbers as double, an engine value's table as
+        /// the value, other tables and functions as references, userdata as its object.</summary>
         public static object ToVarObject(IntPtr L, int stackPos)
         {
             switch (lua_type(L, stackPos))
@@ -58,7 +61,7 @@ namespace LuaInterface
                 case LUA_TSTRING: return ToStr(L, stackPos);
                 case LUA_TLIGHTUSERDATA: return lua_touserdata(L, stackPos);
                 case LUA_TUSERDATA: LuaState.Get(L).TryGetObject(L, stackPos, out object o); return o;
-                case LUA_TTABLE: return new LuaTable(L, stackPos);
+                case LUA_TTABLE: return TryToUnityValue(L, stackPos, typeof(object), out object v) ? v : new LuaTable(L, stackPos);
                 case LUA_TFUNCTION: return new LuaFunction(L, stackPos);
                 default: return null;
             }
@@ -72,18 +75,25 @@ namespace LuaInterface
         /// <summary>ToVarObject converted to T (numbers truncate to integral types).</summary>
         internal static T ToValue<T>(IntPtr L, int stackPos)
         {
+            object o = ToType(L, stackPos, typeof(T));
+            return o == null ? default(T) : (T)o;
+        }
+
+        /// <summary>ToVarObject converted to t (a table to an engine value type t).</summary>
+        internal static object ToType(IntPtr L, int stackPos, Type t)
+        {
+            if (lua_type(L, stackPos) == LUA_TTABLE && TryToUnityValue(L, stackPos, t, out object v)) return v;
             object o = ToVarObject(L, stackPos);
-            if (o == null) return default(T);
-            if (o is T t) return t;
-            Type tt = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+            if (o == null || t.IsInstanceOfType(o)) return o;
+            Type tt = Nullable.GetUnderlyingType(t) ?? t;
             if (o is double d)
             {
                 if (tt != typeof(float) && tt != typeof(decimal)) d = Math.Truncate(d);
-                if (tt.IsEnum) return (T)Enum.ToObject(tt, (long)d);
-                if (tt == typeof(char)) return (T)(object)(char)d;
+                if (tt.IsEnum) return Enum.ToObject(tt, (long)d);
+                if (tt == typeof(char)) return (char)d;
                 o = d;
             }
-            return (T)Convert.ChangeType(o, tt);
+            return Convert.ChangeType(o, tt);
         }
 
         public static string CheckString(IntPtr L, int stackPos)
@@ -108,8 +118,10 @@ namespace LuaInterface
             throw LuaDLL.ArgError(L, stackPos, "string");
         }
 
+        /// <summary>nil gives null.</summary>
         public static LuaFunction CheckLuaFunction(IntPtr L, int stackPos)
         {
+            if (lua_type(L, stackPos) <= LUA_TNIL) return null;
             if (lua_type(L, stackPos) != LUA_TFUNCTION) throw LuaDLL.ArgError(L, stackPos, "function");
             return new LuaFunction(L, stackPos);
         }
@@ -225,10 +237,12 @@ namespace LuaInterface
             PushObject(L, o);
         }
 
-        /// <summary>Pushes o as userdata of its runtime type's class table.</summary>
+        /// <summary>Pushes o as userdata of its runtime type's class table (an engine value type
+        /// as a table).</summary>
         public static void PushObject(IntPtr L, object o)
         {
             if (IsNull(o)) { lua_pushnil(L); return; }
+            if (PushUnityValue(L, o)) return;
             LuaState s = LuaState.Get(L);
             s.PushObject(L, o, s.MetaRef(o.GetType()));
         }
@@ -237,6 +251,7 @@ namespace LuaInterface
         public static void PushSealed<T>(IntPtr L, T o)
         {
             if (IsNull(o)) { lua_pushnil(L); return; }
+            if (PushUnityValue(L, o)) return;
             LuaState s = LuaState.Get(L);
             s.PushObject(L, o, s.MetaRef(typeof(T)));
         }

@@ -41,8 +41,8 @@ namespace LuaInterface
         }
 
         /// <summary>Whether the Lua value at pos can be read as a t: object takes anything, nil
-        /// any reference type, numbers the numeric types, a table an array, a function a
-        /// delegate; a userdata's object must be a t.</summary>
+        /// any reference type, numbers the numeric types, a table an array (or the engine value
+        /// type it was pushed from), a function a delegate; a userdata's object must be a t.</summary>
         internal static bool Accepts(Type t, IntPtr L, int pos)
         {
             if (t == typeof(object)) return true;
@@ -53,7 +53,7 @@ namespace LuaInterface
                 case LUA_TNUMBER: return !t.IsEnum && Type.GetTypeCode(t) >= TypeCode.SByte && Type.GetTypeCode(t) <= TypeCode.Decimal;
                 case LUA_TSTRING: return t == typeof(string) || t == typeof(byte[]);
                 case LUA_TBOOLEAN: return t == typeof(bool);
-                case LUA_TTABLE: return t == typeof(LuaTable) || (t.IsArray && t != typeof(byte[]));
+                case LUA_TTABLE: return t == typeof(LuaTable) || (t.IsArray && t != typeof(byte[])) || t == ToLua.ValueTypeAt(L, pos);
                 case LUA_TFUNCTION: return t == typeof(LuaFunction) || typeof(Delegate).IsAssignableFrom(t);
                 case LUA_TUSERDATA: return LuaState.Get(L).TryGetObject(L, pos, out object o) && t.IsInstanceOfType(o);
                 default: return false;
