@@ -219,6 +219,17 @@ public class StartTests
         EngineLoop.Frame();
         Assert.True(released);
     }
+
+    [Fact]
+    public void VirtualTextureKeepsTheSpritesPivot()
+    {
+        EnsureStarted();
+        var source = Sprite.Create(new Texture2D(8, 8, TextureFormat.RGBA32, false), new Rect(1, 2, 4, 3), new Vector2(0.5f, 0.5f), 100, 1, SpriteMeshType.FullRect, new Vector4());
+        Sprite atlased = VirtualTextureManager.Insert(source, () => { });
+        Assert.Equal(new Vector2(2, 1.5f), atlased.pivot);
+        VirtualTextureManager.RecycleNode(atlased, () => { });
+        EngineLoop.Frame();
+    }
 }
 
 /// <summary>The other start components, each on a fresh facade; the facade, the editor flags and

@@ -147,7 +147,7 @@ public class VirtualTextureManager : Manager
         var newArea = minNode.Insert(originalSprite, out var node1, out var node2);
         // The returned sprite covers only the inner rect, which excludes the padding ring, and it
         // keeps the original pivot, pixels per unit and 9-slice border.
-        var targetSprite = Sprite.Create(minNode.Atlas, new Rect(newArea.x + PADDING, newArea.y + PADDING, newArea.width - 2 * PADDING, newArea.height - 2 * PADDING), originalSprite.pivot, originalSprite.pixelsPerUnit, 1, SpriteMeshType.FullRect, originalSprite.border);
+        var targetSprite = Sprite.Create(minNode.Atlas, new Rect(newArea.x + PADDING, newArea.y + PADDING, newArea.width - 2 * PADDING, newArea.height - 2 * PADDING), new Vector2(originalSprite.pivot.x / originalSprite.rect.width, originalSprite.pivot.y / originalSprite.rect.height), originalSprite.pixelsPerUnit, 1, SpriteMeshType.FullRect, originalSprite.border);
 
         // Recorded on the split node so a later split of a sibling can find and drop the mapping
         // of the pattern it discards.
