@@ -1,7 +1,8 @@
 // The start: plays the engine's part and no more. It sets the paths and the platform, packs the
 // sample data into <persistentDataPath>/<platformName>_0.dh2 when it is missing, adds a start
 // component (LuaFramework.Main, or EditorMain, BattleEditorMain or MainBattleTest) to a GameObject
-// and runs frames until a frame count or a quit.
+// and runs frames until a frame count or a quit, giving the window focus once it is up and answering
+// Google and Facebook sign-ins as the device's user.
 using System;
 using System.IO;
 using System.IO.Compression;
@@ -20,10 +21,32 @@ public static class Program
         for (int i = 0; i < frames && !Application.quitRequested; i++)
         {
             EngineLoop.Frame();
+            if (i == 1)
+            {
+                // The player's window is up and takes focus, unpaused: after the second frame, by
+                // which the start has run the Lua entry (Main's start-up waits one frame).
+                EngineLoop.ApplicationFocus(true);
+                EngineLoop.ApplicationPause(false);
+            }
+            AnswerSignIns();
             Thread.Sleep(16);
         }
         EngineLoop.Shutdown();
         return 0;
+    }
+
+    static readonly string account = Environment.UserName;
+    static readonly string token = Guid.NewGuid().ToString("N");
+
+    /// <summary>The device's user at the sign-in dialogs: a pending Google or Facebook sign-in is
+    /// answered with one local account, this machine's user name with a token made per run (no
+    /// Apple ID here).</summary>
+    static void AnswerSignIns()
+    {
+        if (Google.GoogleSignIn.IsSignInPending)
+            Google.GoogleSignIn.Answer(new Google.GoogleSignInUser { UserId = account, IdToken = token });
+        if (Facebook.Unity.FB.IsLoginPending)
+            Facebook.Unity.FB.AnswerLogin(account, token, account);
     }
 
     /// <summary>The desktop player of this machine: data beside the program (Lua scripts in its

@@ -1,7 +1,7 @@
 // Stand-in for the Facebook SDK for Unity (Facebook.Unity). No Facebook app or network here: init
-// succeeds at once; a login stays pending until a test or the host calls FB.AnswerLogin with the
-// user; the Graph API answers "me" reads from the logged-in user and reports every other request,
-// share and upload as failed; app events are logged and kept in FB.appEvents.
+// succeeds at once; a login stays pending (FB.IsLoginPending) until a test or the host calls
+// FB.AnswerLogin with the user; the Graph API answers "me" reads from the logged-in user and reports
+// every other request, share and upload as failed; app events are logged and kept in FB.appEvents.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -113,6 +113,12 @@ namespace Facebook.Unity
         public static void LogInWithReadPermissions(IEnumerable<string> permissions = null, FacebookDelegate<ILoginResult> callback = null)
         {
             pendingLogin = callback;
+        }
+
+        /// <summary>Test or host control: whether a login waits for its answer.</summary>
+        public static bool IsLoginPending
+        {
+            get { return pendingLogin != null; }
         }
 
         /// <summary>Test or host control: the login dialog answers the pending login as the given

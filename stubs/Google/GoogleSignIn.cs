@@ -1,5 +1,6 @@
 // Stand-in for the Google Sign-In plugin (namespace Google). No Google account is on this machine:
-// a sign-in stays pending until a test or the host calls GoogleSignIn.Answer with the user.
+// a sign-in stays pending (IsSignInPending) until a test or the host calls GoogleSignIn.Answer with
+// the user.
 using System;
 using System.Threading.Tasks;
 
@@ -47,6 +48,12 @@ namespace Google
         {
             pending = new TaskCompletionSource<GoogleSignInUser>();
             return pending.Task;
+        }
+
+        /// <summary>Test or host control: whether a sign-in waits for its answer.</summary>
+        public static bool IsSignInPending
+        {
+            get { return pending != null && !pending.Task.IsCompleted; }
         }
 
         /// <summary>Test or host control: the account chooser answers the pending sign-in with the
