@@ -7,11 +7,30 @@ public class UnityEngine_ComponentWrap
 	public static void Register(LuaState L)
 	{
 		L.BeginClass(typeof(Component), typeof(UnityEngine.Object));
+		L.RegFunction("GetComponent", GetComponent);
 		L.RegFunction("__eq", op_Equality);
 		L.RegFunction("__tostring", ToLua.op_ToString);
 		L.RegVar("gameObject", get_gameObject, null);
 		L.RegVar("transform", get_transform, null);
 		L.EndClass();
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int GetComponent(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			Component obj = (Component)ToLua.CheckObject<Component>(L, 1);
+			Type arg0 = ToLua.CheckMonoType(L, 2);
+			Component o = obj.GetComponent(arg0);
+			ToLua.Push(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]

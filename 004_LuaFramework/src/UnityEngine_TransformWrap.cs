@@ -7,14 +7,32 @@ public class UnityEngine_TransformWrap
 	public static void Register(LuaState L)
 	{
 		L.BeginClass(typeof(Transform), typeof(Component));
+		L.RegFunction("SetParent", SetParent);
 		L.RegFunction("TransformDirection", TransformDirection);
 		L.RegFunction("__eq", op_Equality);
 		L.RegFunction("__tostring", ToLua.op_ToString);
-		L.RegVar("position", get_position, null);
+		L.RegVar("position", get_position, set_position);
 		L.RegVar("localPosition", get_localPosition, set_localPosition);
-		L.RegVar("parent", get_parent, null);
+		L.RegVar("parent", get_parent, set_parent);
 		L.RegVar("worldToLocalMatrix", get_worldToLocalMatrix, null);
 		L.EndClass();
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int SetParent(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			Transform obj = (Transform)ToLua.CheckObject<Transform>(L, 1);
+			Transform arg0 = (Transform)ToLua.CheckObject<Transform>(L, 2);
+			obj.SetParent(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
@@ -108,6 +126,25 @@ public class UnityEngine_TransformWrap
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int set_position(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			Transform obj = (Transform)o;
+			Vector3 arg0 = ToLua.ToVector3(L, 2);
+			obj.position = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index position on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	static int set_localPosition(IntPtr L)
 	{
 		object o = null;
@@ -123,6 +160,25 @@ public class UnityEngine_TransformWrap
 		catch (Exception e)
 		{
 			return LuaDLL.toluaL_exception(L, e, o, "attempt to index localPosition on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallback(typeof(LuaCSFunction))]
+	static int set_parent(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			Transform obj = (Transform)o;
+			Transform arg0 = (Transform)ToLua.CheckObject<Transform>(L, 2);
+			obj.parent = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index parent on a nil value");
 		}
 	}
 

@@ -14,7 +14,7 @@ namespace UnityEngine
 {
     public static class EngineLoop
     {
-        static readonly List<Component> components = new List<Component>();
+        internal static readonly List<Component> components = new List<Component>();
         static readonly List<Coroutine> coroutines = new List<Coroutine>();
         static readonly List<Object> toDestroy = new List<Object>();
         static readonly object sync = new object();

@@ -26,6 +26,15 @@ namespace UnityEngine
                 AddComponent(type);
         }
 
+        /// <summary>The first active GameObject of that name, or null.</summary>
+        public static GameObject Find(string name)
+        {
+            foreach (var c in EngineLoop.components)
+                if (c is Transform && !c.destroyed && c.gameObject.activeInHierarchy && c.name == name)
+                    return c.gameObject;
+            return null;
+        }
+
         public GameObject gameObject
         {
             get { return this; }
