@@ -90,6 +90,43 @@ public class EngineWrapTests
             grid, layer.AddComponent<UnityEngine.Tilemaps.Tilemap>(), ScriptableObject.CreateInstance<UnityEngine.Tilemaps.Tile>()));
     }
 
+    [Fact]
+    public void LuaNamesATilemapCellWithAVector3Int()
+    {
+        var map = new GameObject("map").AddComponent<UnityEngine.Tilemaps.Tilemap>();
+        var tile = ScriptableObject.CreateInstance<UnityEngine.Tilemaps.Tile>();
+        Assert.Equal(new object[] { "true", "false", 3.0, 2.0, 0.0, false }, Run(@"
+            local V, map, tile = UnityEngine.Vector3Int, ...
+            map:SetTile(V.New(3, 2, 0), tile)
+            local cell = V.New(3, 2, 0)
+            return tostring(map:GetTile(cell) == tile), tostring(map:HasTile(V.New(0, 0, 0))), cell.x, cell.y, cell.z, (pcall(V.New, 1, 2))",
+            map, tile));
+        Assert.Same(tile, map.GetTile(new Vector3Int(3, 2, 0)));
+    }
+
+    [Fact]
+    public void GridConvertsCellsAndPointsOfTheRectangleLayoutThroughItsTransform()
+    {
+        var grid = new GameObject("grid").AddComponent<Grid>();
+        grid.transform.position = new Vector3(10, 0, 0);
+        Assert.Equal(new object[] { "(1, 0, 0)", "(-1, -1, 0)", "(14.00, 2.00, 0.00)", "(17.00, 3.00, 0.00)", "(0, 0, 0)",
+            "(4.00, 0.00, 3.00)", "(1.00, 2.00, 0.00)", "(2.00, 3.00, 1.00)", "(1.00, 2.00, 3.00)" }, Run(@"
+            local V, grid, yzx = UnityEngine.Vector3Int, ...
+            grid.cellSize = { x = 2, y = 2, z = 0 }
+            local r = { tostring(grid:WorldToCell({ x = 13, y = 1, z = 0 })), tostring(grid:WorldToCell({ x = 9, y = -0.5, z = 0 })),
+                tostring(grid:CellToWorld(V.New(2, 1, 0))) }
+            -- A gap of 1 after each cell along x: a point in the gap belongs to the cell before it.
+            grid.cellGap = { x = 1, y = 0, z = 0 }
+            r[4] = tostring(grid:GetCellCenterWorld(V.New(2, 1, 0)))
+            r[5] = tostring(grid:WorldToCell({ x = 12.5, y = 0, z = 0 }))
+            grid.cellSwizzle = yzx
+            r[6] = tostring(grid:CellToLocal(V.New(1, 2, 3)))
+            r[7] = tostring(grid:LocalToCellInterpolated({ x = 4, y = 0, z = 3 }))
+            local swizzled = UnityEngine.Grid.Swizzle(yzx, { x = 1, y = 2, z = 3 })
+            r[8], r[9] = tostring(swizzled), tostring(UnityEngine.Grid.InverseSwizzle(yzx, swizzled))
+            return table.unpack(r)", grid, GridLayout.CellSwizzle.YZX));
+    }
+
     class Recorder : ILogHandler
     {
         public readonly List<string> Lines = new List<string>();

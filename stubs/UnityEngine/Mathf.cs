@@ -20,6 +20,7 @@ namespace UnityEngine
         public static float Sin(float f) { return (float)Math.Sin(f); }
         public static float Cos(float f) { return (float)Math.Cos(f); }
         public static float Sqrt(float f) { return (float)Math.Sqrt(f); }
+        public static int FloorToInt(float f) { return (int)Math.Floor(f); }
     }
 
     public static class Random
