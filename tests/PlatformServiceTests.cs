@@ -47,6 +47,32 @@ public class PlatformServiceTests
     }
 
     [Fact]
+    public void TheLoginIntPrefIsKeptForLuaToReadOnTheNextRun()
+    {
+        string saved = Application.persistentDataPath, data = System.IO.Directory.CreateTempSubdirectory("prefs").FullName;
+        Application.persistentDataPath = data;
+        try
+        {
+            FacebookManager.Register();
+            SignInManager.Login("Facebook");
+            FB.AnswerLogin("fb-8", "fb-token-8", "Bo");
+            using LuaState L = TestLua.Open();
+            const string read = "return UnityEngine.PlayerPrefs.GetInt('FB_LOGIN', -1)";
+            // A run on other data finds no value; the next run on this data reads it from the file.
+            Application.persistentDataPath = System.IO.Directory.CreateTempSubdirectory("prefs").FullName;
+            Assert.Equal(-1, L.DoString<int>(read));
+            Application.persistentDataPath = data;
+            Assert.Equal(1, L.DoString<int>(read));
+            Assert.Equal(0, L.DoString<int>("UnityEngine.PlayerPrefs.SetString('FB_LOGIN', 'yes') return UnityEngine.PlayerPrefs.GetInt('FB_LOGIN')"));
+        }
+        finally
+        {
+            SignInManager.Logout("Facebook");
+            Application.persistentDataPath = saved;
+        }
+    }
+
+    [Fact]
     public void PurchaseFailsUnpaidAndAPaidOneReachesLuaWithItsReceipt()
     {
         using var L = TestLua.Open();

@@ -84,6 +84,12 @@ namespace UnityEngine
             Save();
         }
 
+        /// <summary>The value kept as an int, or defaultValue when the key is missing or holds no int.</summary>
+        public static int GetInt(string key, int defaultValue = 0)
+        {
+            return int.TryParse(GetString(key, null), NumberStyles.Integer, CultureInfo.InvariantCulture, out int value) ? value : defaultValue;
+        }
+
         public static void SetInt(string key, int value)
         {
             SetString(key, value.ToString(CultureInfo.InvariantCulture));
