@@ -4,7 +4,6 @@ using System.IO;
 using LuaFramework;
 using LuaInterface;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using Xunit;
 
 /// <summary>The program as the example starts it: Main on a GameObject, then frames.</summary>
@@ -73,10 +72,9 @@ public class StartTests
         Calls();
         EngineLoop.ApplicationFocus(true);
         EngineLoop.ApplicationPause(false);
-        SceneManager.LoadScene("Battle", LoadSceneMode.Single);
         typeof(GameManager).GetMethod("OnApplicationQuit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(gm, null);
         AppFacade.isShuttingDown = false;
-        Assert.Equal("focus(true)pause(false)level(Battle)quit()", Calls());
+        Assert.Equal("focus(true)pause(false)quit()", Calls());
 
         var table = lua.DoString<LuaTable>(@"steps = ''
             return { type = 'ProcLua',
@@ -187,6 +185,33 @@ public class StartTests
 
         AppFacade.LoadTMPSetting();
         Assert.NotNull(TMPro.TMP_Settings.instance);
+    }
+
+    [Fact]
+    public void LuaLoadsASceneOnlyWhileALoadedBundleHoldsIt()
+    {
+        EnsureStarted();
+        string folder = Path.Combine(persistent, "town-src");
+        ResourceTests.Bundle(Path.Combine(folder, "scenes/assetbundle/town.unity.unity3d"), "Assets/Scenes/Town.unity", "town");
+        ResourceTests.Pack(folder, Path.Combine(persistent, "town.dh2"));
+        Calls();
+        Assert.Equal("nil|level(Town)level(Town)|true", lua.DoString<string>(@"
+            local S = UnityEngine.SceneManagement
+            local M = S.SceneManager
+            M.LoadScene('town')
+            local failed = tostring(M.LoadSceneAsync('town', S.LoadSceneMode.Additive))
+            AppFacade.resourceManager:AppendVFS(UnityEngine.Application.persistentDataPath .. '/town.dh2')
+            BundleManager.LoadTask(AppFacade.resourceManager.loadManager, 'scenes/assetbundle/town.unity.unity3d')
+            M.LoadScene('town')
+            M.LoadScene('town', S.LoadSceneMode.Additive)
+            local op = M.LoadSceneAsync('town')
+            return failed .. '|' .. calls .. '|' .. tostring(op ~= nil)"));
+        Calls();
+        EngineLoop.Frame();
+        Assert.Equal("level(Town)", Calls());
+        BundleManager.UnloadAssetBundles("scenes/assetbundle/town.unity.unity3d");
+        lua.DoString("UnityEngine.SceneManagement.SceneManager.LoadScene('town')");
+        Assert.Equal("", Calls());
     }
 
     [Fact]

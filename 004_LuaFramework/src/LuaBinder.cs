@@ -322,6 +322,7 @@ public static class LuaBinder
 		L.BeginModule("SceneManagement");
 		UnityEngine_SceneManagement_SceneManagerWrap.Register(L);
 		UnityEngine_SceneManagement_SceneWrap.Register(L);
+		UnityEngine_SceneManagement_LoadSceneModeWrap.Register(L);
 		L.EndModule();
 		L.BeginModule("Networking");
 		UnityEngine_Networking_UnityWebRequestWrap.Register(L);

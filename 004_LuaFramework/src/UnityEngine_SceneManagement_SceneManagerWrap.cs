@@ -20,11 +20,25 @@ public class UnityEngine_SceneManagement_SceneManagerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 2);
-			string arg0 = ToLua.CheckString(L, 1);
-			LoadSceneMode arg1 = (LoadSceneMode)ToLua.CheckObject(L, 2, typeof(LoadSceneMode));
-			SceneManager.LoadScene(arg0, arg1);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				string arg0 = ToLua.CheckString(L, 1);
+				SceneManager.LoadScene(arg0);
+				return 0;
+			}
+			else if (count == 2)
+			{
+				string arg0 = ToLua.CheckString(L, 1);
+				LoadSceneMode arg1 = (LoadSceneMode)ToLua.CheckObject(L, 2, typeof(LoadSceneMode));
+				SceneManager.LoadScene(arg0, arg1);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.SceneManagement.SceneManager.LoadScene");
+			}
 		}
 		catch (Exception e)
 		{
@@ -37,12 +51,27 @@ public class UnityEngine_SceneManagement_SceneManagerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 2);
-			string arg0 = ToLua.CheckString(L, 1);
-			LoadSceneMode arg1 = (LoadSceneMode)ToLua.CheckObject(L, 2, typeof(LoadSceneMode));
-			UnityEngine.AsyncOperation o = SceneManager.LoadSceneAsync(arg0, arg1);
-			ToLua.PushObject(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				string arg0 = ToLua.CheckString(L, 1);
+				UnityEngine.AsyncOperation o = SceneManager.LoadSceneAsync(arg0);
+				ToLua.PushObject(L, o);
+				return 1;
+			}
+			else if (count == 2)
+			{
+				string arg0 = ToLua.CheckString(L, 1);
+				LoadSceneMode arg1 = (LoadSceneMode)ToLua.CheckObject(L, 2, typeof(LoadSceneMode));
+				UnityEngine.AsyncOperation o = SceneManager.LoadSceneAsync(arg0, arg1);
+				ToLua.PushObject(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.SceneManagement.SceneManager.LoadSceneAsync");
+			}
 		}
 		catch (Exception e)
 		{

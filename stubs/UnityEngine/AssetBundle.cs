@@ -3,7 +3,8 @@
 // (the local headers are read one after another, so the bundle may be followed by other data); the
 // "!assets/" form of a path reads it from inside the Android package zip. LoadAsset gives a TextAsset
 // (the entry's bytes). A manifest bundle holds the text asset "AssetBundleManifest": one line per
-// bundle, "name: dependency, dependency".
+// bundle, "name: dependency, dependency". A scene bundle holds an entry "<scene>.unity" per scene:
+// while it is loaded, SceneManager can load that scene by name.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -14,7 +15,7 @@ namespace UnityEngine
 {
     public class AssetBundle : Object
     {
-        static readonly HashSet<string> loaded = new HashSet<string>();
+        static readonly Dictionary<string, AssetBundle> loaded = new Dictionary<string, AssetBundle>();
         readonly Dictionary<string, byte[]> assets = new Dictionary<string, byte[]>(StringComparer.OrdinalIgnoreCase);
         readonly List<Object> loadedObjects = new List<Object>();
         string key;
@@ -29,7 +30,7 @@ namespace UnityEngine
         public static AssetBundle LoadFromFile(string path, uint crc, ulong offset)
         {
             string key = path + "@" + offset;
-            if (loaded.Contains(key))
+            if (loaded.ContainsKey(key))
             {
                 Debug.LogError("The AssetBundle '" + path + "' can't be loaded because it is already loaded.");
                 return null;
@@ -63,7 +64,7 @@ namespace UnityEngine
                 Debug.LogError("Unable to open archive file: " + path + " (" + e.Message + ")");
                 return null;
             }
-            loaded.Add(key);
+            loaded.Add(key, bundle);
             return bundle;
         }
 
@@ -139,6 +140,18 @@ namespace UnityEngine
                 loadedObjects.Add(asset);
                 return asset;
             }
+            return null;
+        }
+
+        /// <summary>The name of the scene that a loaded bundle holds as "<sceneName>.unity" (any
+        /// folder, any case), or null.</summary>
+        internal static string FindScene(string sceneName)
+        {
+            foreach (var bundle in loaded.Values)
+                foreach (var entry in bundle.assets.Keys)
+                    if (entry.EndsWith(".unity", StringComparison.OrdinalIgnoreCase)
+                        && string.Equals(Path.GetFileNameWithoutExtension(entry), sceneName, StringComparison.OrdinalIgnoreCase))
+                        return Path.GetFileNameWithoutExtension(entry);
             return null;
         }
 
