@@ -120,6 +120,9 @@ public class LuaRuntimeTests
     public void SubtractingALuaHandlerFromAnEventRemovesIt()
     {
         using var L = TestLua.Open();
+        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".unity3d");
+        ResourceTests.Bundle(file, "Assets/Scenes/Town.unity", "town");
+        var bundle = UnityEngine.AssetBundle.LoadFromFile(file);
         L.DoString(@"
             ran = ''
             function A() ran = ran .. 'A' end
@@ -128,10 +131,11 @@ public class LuaRuntimeTests
             SM.sceneLoaded = SM.sceneLoaded + A
             SM.sceneLoaded = SM.sceneLoaded + B
             SM.sceneLoaded = SM.sceneLoaded - A");
-        UnityEngine.SceneManagement.SceneManager.LoadScene("town", UnityEngine.SceneManagement.LoadSceneMode.Single);
+        UnityEngine.SceneManagement.SceneManager.LoadScene("town");
         L.DoString("local SM = UnityEngine.SceneManagement.SceneManager SM.sceneLoaded = SM.sceneLoaded + A ran = ran .. '|'");
-        UnityEngine.SceneManagement.SceneManager.LoadScene("town", UnityEngine.SceneManagement.LoadSceneMode.Single);
+        UnityEngine.SceneManagement.SceneManager.LoadScene("town");
         L.DoString("local SM = UnityEngine.SceneManagement.SceneManager SM.sceneLoaded = SM.sceneLoaded - A SM.sceneLoaded = SM.sceneLoaded - B");
+        bundle.Unload(true);
         Assert.Equal("B|BA", L.DoString<string>("return ran"));
     }
 
