@@ -91,6 +91,36 @@ public class EngineWrapTests
     }
 
     [Fact]
+    public void LuaAddsFindsAndPlacesComponentsByType()
+    {
+        Assert.Equal(new object[] { "true true ui", "true false", "boolean true", "(1.00, 12.00, 3.00) true", 2.0, "true" }, Run(@"
+            local GO = UnityEngine.GameObject
+            local ui = GO.New('ui')
+            local dm = ui:AddComponent(typeof(DialogManager))
+            local r = { tostring(GO.Find('ui') == ui) .. ' ' .. tostring(dm.transform:GetComponent(typeof(DialogManager)) == DialogManager.Instance) .. ' ' .. ui.name }
+            local answers = {}
+            dm:ShowSelectDialog('quit?', function(ok) answers[#answers + 1] = tostring(ok) end)
+            DialogManager.Instance:OnSubmit()
+            dm:ShowSelectDialog('quit?', function(ok) answers[#answers + 1] = tostring(ok) end)
+            DialogManager.Instance:OnCancel()
+            r[2] = table.concat(answers, ' ')
+            local cam = GO.New('cam'):AddComponent(typeof(UnityEngine.Camera))
+            local rig = GO.New('rig')
+            rig.transform.position = { x = 1, y = 2, z = 3 }
+            cam.transform:SetParent(rig.transform)
+            cam.transform.localPosition = { x = 0, y = 10, z = 0 }
+            local vis = MapStreamerCalculator.DoCalculateMapBlockVisibility(cam, 4, 4, 10)
+            r[3] = type(vis[15]) .. ' ' .. tostring(vis.Length >= 16)
+            r[4] = tostring(cam.transform.position) .. ' ' .. tostring(cam.transform.parent == rig.transform)
+            local snap = GO.New('snap'):AddComponent(typeof(UnityEngine.UI.Extensions.HorizontalScrollSnap))
+            snap.ChildObjects = { GO.New('p0'), GO.New('p1'), GO.New('p2') }
+            snap.OnSelectChange = function(page) r[5] = page end
+            snap:GoToScreen(2)
+            r[6] = tostring(snap.CurrentPage == r[5])
+            return table.unpack(r)"));
+    }
+
+    [Fact]
     public void LuaNamesATilemapCellWithAVector3Int()
     {
         var map = new GameObject("map").AddComponent<UnityEngine.Tilemaps.Tilemap>();
