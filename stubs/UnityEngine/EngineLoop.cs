@@ -4,7 +4,8 @@
 // LateUpdate, then raises RenderPipelineManager.beginFrameRendering, then destroys what Destroy marked.
 // A message that throws is logged with Debug.LogException and the frame goes on. As on the engine's
 // main thread, the thread that runs the frames has a SynchronizationContext: what is posted to it
-// runs at the start of the next frame.
+// runs at the start of the next frame; what another thread sends runs there too, while the sender
+// waits.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -180,6 +181,22 @@ namespace UnityEngine
         public override void Post(System.Threading.SendOrPostCallback d, object state)
         {
             posted.Enqueue((d, state));
+        }
+
+        /// <summary>Runs d on the frame thread: at once when called there, else at the start of
+        /// the next frame while the caller waits.</summary>
+        public override void Send(System.Threading.SendOrPostCallback d, object state)
+        {
+            if (Current == this)
+            {
+                d(state);
+                return;
+            }
+            using (var done = new System.Threading.ManualResetEventSlim())
+            {
+                Post(_ => { try { d(state); } finally { done.Set(); } }, null);
+                done.Wait();
+            }
         }
 
         internal void RunPosted()
