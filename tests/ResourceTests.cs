@@ -133,6 +133,27 @@ public class ResourceTests
         Assert.Equal("patched", mgr.LoadText("same.txt", LoadSource.Data));
     }
 
+    [Fact]
+    public void LuaPatchesAnArchiveFromAZipFileAndHashesAStream()
+    {
+        Write(root + "/src/same.txt", Encoding.UTF8.GetBytes("old"));
+        Write(root + "/src/only.txt", Encoding.UTF8.GetBytes("one"));
+        Pack(root + "/src", root + "/a.dh2");
+        using (var zip = ZipFile.Open(root + "/patch.zip", ZipArchiveMode.Create))
+            foreach (var (name, text) in new[] { ("Same.txt", "patched"), ("new.txt", "added") })
+                using (var writer = new StreamWriter(zip.CreateEntry(name).Open()))
+                    writer.Write(text);
+        using var L = TestLua.Open();
+        L.DoString("root = '" + root + "' job = VirtualFileSystem.StartPatchJob(System.IO.File.OpenRead(root .. '/patch.zip'), root .. '/a.dh2')");
+        while (!L.DoString<bool>("return job.finished"))
+            System.Threading.Thread.Sleep(1);
+        Assert.Equal("nil patched one added true", L.DoString<string>(@"
+            local m = VFSLoadManager.New()
+            m:AppendFileSystem(root .. '/a.dh2')
+            return tostring(job.error) .. ' ' .. m:LoadText('same.txt', LoadSource.Data) .. ' ' .. m:LoadText('only.txt', LoadSource.Data) .. ' ' ..
+                m:LoadText('new.txt', LoadSource.Data) .. ' ' .. tostring(MD5Helper.ComputeMD5(System.IO.File.OpenRead(root .. '/src/only.txt')) == MD5Helper.ComputeMD5('one'))"));
+    }
+
     class Runner : MonoBehaviour
     {
         public bool done;
