@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using Facebook.Unity;
@@ -86,20 +85,32 @@ public class PlatformServiceTests
     }
 
     [Fact]
-    public void TrackEventReachesTheSdkOfItsType()
+    public void TrackEventFromLuaReachesTheSdkOfItsType()
     {
-        TrackManager.TrackEvent("level_up", 1, new Dictionary<string, string> { { "level", "3" } });
+        using var L = TestLua.Open();
+        Assert.Equal("2 2.5 gold", L.DoString<string>(@"
+            local D = System.Collections.Generic.Dictionary_string_string
+            local level, spend, price, step = D.New(), D.New(), D.New(), D.New()
+            level:Add('level', '3')
+            TrackManager.TrackEvent('level_up', 1, level)
+            spend:Add('value', 'gold')
+            spend.this['amount'] = '2.5'
+            TrackManager.TrackEvent('spend', 2, spend)
+            price:set_Item('Price', '4.99')
+            TrackManager.TrackEvent('FbTrackPrice', 3, price)
+            step:Add('step', '2')
+            TrackManager.TrackEvent('tutorial', 3, step)
+            PlatformUtilsSharp.TrackEvent('direct', level)
+            return spend.Count .. ' ' .. spend.this['amount'] .. ' ' .. spend:get_Item('value')"));
         var flyer = AppsFlyerSDK.AppsFlyer.sentEvents.Last(e => e.name == "level_up");
         Assert.Equal("3", flyer.values["level"]);
+        Assert.Same(flyer.values, AppsFlyerSDK.AppsFlyer.sentEvents.Last(e => e.name == "direct").values);
 
-        TrackManager.TrackEvent("spend", 2, new Dictionary<string, string> { { "value", "gold" }, { "amount", "2.5" } });
         var firebase = FirebaseAnalytics.loggedEvents.Last(e => e.name == "spend").parameters;
         Assert.Equal(new object[] { "gold", 2.5 }, firebase.Select(p => p.Value));
 
-        TrackManager.TrackEvent("FbTrackPrice", 3, new Dictionary<string, string> { { "Price", "4.99" } });
         var purchase = FB.appEvents.Last(e => e.name == "fb_mobile_purchase");
         Assert.Equal((4.99f, "USD"), (purchase.valueToSum, purchase.parameters["fb_currency"]));
-        TrackManager.TrackEvent("tutorial", 3, new Dictionary<string, string> { { "step", "2" } });
         Assert.Equal("2", FB.appEvents.Last(e => e.name == "tutorial").parameters["step"]);
     }
 
