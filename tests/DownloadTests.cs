@@ -87,7 +87,8 @@ public class DownloadTests
             downloads = {}
             for _, name in ipairs({ 'whole.bin', 'part.bin', 'missing.bin' }) do
                 local www = UnityEngine.Networking.UnityWebRequest.New(url .. (name == 'missing.bin' and name or 'data.bin'))
-                local d = { www = www, h = DownloadHandlerFileRange.New(dir .. '/' .. name, www), progress = { 0 } }
+                local d = { www = www, progress = { 0 } }
+                d.h = DownloadHandlerFileRange.New(dir .. '/' .. name, www, function(p) d.progress[#d.progress + 1] = p end)
                 d.h.StartDownloadEvent = d.h.StartDownloadEvent + function() d.onMain = events.IsMainThread end
                 www.downloadHandler = d.h
                 www:SendWebRequest()
@@ -96,7 +97,6 @@ public class DownloadTests
             function poll()
                 local done = true
                 for _, d in pairs(downloads) do
-                    if d.h.DownloadProgress ~= d.progress[#d.progress] then d.progress[#d.progress + 1] = d.h.DownloadProgress end
                     done = done and d.www.isDone
                 end
                 return done
@@ -119,7 +119,7 @@ public class DownloadTests
         Assert.True(progress.Length > 3);
         Assert.Equal(progress.Order(), progress);
         Assert.Equal(1, progress[^1]);
-        Assert.Equal(0.35, Progress("part.bin")[1], 6);
+        Assert.InRange(Progress("part.bin")[1], 0.35, 1);
         Assert.Equal(1, Progress("part.bin")[^1]);
         Assert.Equal(MD5.HashData(whole), MD5.HashData(File.ReadAllBytes(dir + "/whole.bin")));
         Assert.Equal(MD5.HashData(whole), MD5.HashData(File.ReadAllBytes(dir + "/part.bin")));

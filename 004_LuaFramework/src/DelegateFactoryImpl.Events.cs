@@ -4015,4 +4015,66 @@ class UnityEngine_UI_LoopScrollRect_ProvideDataDelegate_Event : LuaDelegate
     {
         ToLua.Push(L, o);
     }
+
+class System_Action_float_float_Event : LuaDelegate
+{
+    public bool hasSelf = true;
+    public System_Action_float_float_Event(LuaFunction func)
+    {
+        this.func = func;
+        this.hasSelf = false;
+    }
+    public System_Action_float_float_Event(LuaFunction func, LuaTable self)
+    {
+        this.func = func; this.self = self;
+    }
+    public void Call(float param0, float param1)
+    {
+        IntPtr L = func.GetLuaState();
+        int free = ToLuaOut.BeginUnPack();
+        func.BeginPCall();
+        if (hasSelf) ToLua.Push(L, self);
+        LuaDLL.lua_pushnumber(L, param0);
+        LuaDLL.lua_pushnumber(L, param1);
+        func.PCall();
+        ToLuaOut.EndUnPack(free);
+        func.EndPCall();
+    }
+
+    public void CallWithSelf(float param0, float param1)
+    {
+        IntPtr L = func.GetLuaState();
+        int free = ToLuaOut.BeginUnPack();
+        func.BeginPCall();
+        ToLua.Push(L, self);
+        LuaDLL.lua_pushnumber(L, param0);
+        LuaDLL.lua_pushnumber(L, param1);
+        func.PCall();
+        ToLuaOut.EndUnPack(free);
+        func.EndPCall();
+    }
+}
+
+    /// <summary>The progress callback of DownloadHandlerFileRange.New(path, www, progress).</summary>
+    public static System.Action<float, float> System_Action_float_float(LuaFunction func, LuaTable self, bool flag)
+    {
+        if (func == null)
+        {
+            return delegate (float param0, float param1) { };
+        }
+        if (!flag)
+        {
+            System_Action_float_float_Event target = new System_Action_float_float_Event(func);
+            System.Action<float, float> result = new System.Action<float, float>(target.Call);
+            target.method = result.Method;
+            return result;
+        }
+        else
+        {
+            System_Action_float_float_Event target = new System_Action_float_float_Event(func, self);
+            System.Action<float, float> result = new System.Action<float, float>(target.CallWithSelf);
+            target.method = result.Method;
+            return result;
+        }
+    }
 }

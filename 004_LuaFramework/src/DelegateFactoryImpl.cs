@@ -93,6 +93,7 @@ public partial class DelegateFactoryImpl
 		// System.Action<float> and UnityAction<float> are different types. An entry for one does
 		// not serve callbacks declared with the other.
 		DelegateFactory.dict.Add(typeof(System.Action<System.Single>), new DelegateFactory.DelegateCreate(System_Action_float));
+		DelegateFactory.dict.Add(typeof(System.Action<System.Single,System.Single>), new DelegateFactory.DelegateCreate(System_Action_float_float));
 		// The network receive delegate is keyed by its nested type in Network.TcpChannel. Renaming
 		// or moving that type requires updating all four registrations.
 		DelegateFactory.dict.Add(typeof(Network.TcpChannel.OnRevDataDelegate), new DelegateFactory.DelegateCreate(Network_TcpChannel_OnRevDataDelegate));
@@ -228,6 +229,7 @@ public partial class DelegateFactoryImpl
 		LuaInterface.DelegateTraits<UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene>>.Init(new DelegateFactory.DelegateCreate(UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene));
 		LuaInterface.DelegateTraits<UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene,UnityEngine.SceneManagement.Scene>>.Init(new DelegateFactory.DelegateCreate(UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene));
 		LuaInterface.DelegateTraits<System.Action<System.Single>>.Init(new DelegateFactory.DelegateCreate(System_Action_float));
+		LuaInterface.DelegateTraits<System.Action<System.Single,System.Single>>.Init(new DelegateFactory.DelegateCreate(System_Action_float_float));
 		LuaInterface.DelegateTraits<Network.TcpChannel.OnRevDataDelegate>.Init(new DelegateFactory.DelegateCreate(Network_TcpChannel_OnRevDataDelegate));
 		LuaInterface.DelegateTraits<System.Action<System.Object>>.Init(new DelegateFactory.DelegateCreate(System_Action_object));
 		LuaInterface.DelegateTraits<UnityEngine.Font.FontTextureRebuildCallback>.Init(new DelegateFactory.DelegateCreate(UnityEngine_Font_FontTextureRebuildCallback));
