@@ -42,48 +42,12 @@ public class System_Collections_Generic_Dictionary_string_stringWrap
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int _get_this(IntPtr L)
-	{
-		try
-		{
-			ToLua.CheckArgsCount(L, 2);
-			Dictionary<string, string> obj = (Dictionary<string, string>)ToLua.CheckObject(L, 1, typeof(Dictionary<string, string>));
-			string arg0 = ToLua.CheckString(L, 2);
-			string o = obj[arg0];
-			LuaDLL.lua_pushstring(L, o);
-			return 1;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e);
-		}
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int _set_this(IntPtr L)
-	{
-		try
-		{
-			ToLua.CheckArgsCount(L, 3);
-			Dictionary<string, string> obj = (Dictionary<string, string>)ToLua.CheckObject(L, 1, typeof(Dictionary<string, string>));
-			string arg0 = ToLua.CheckString(L, 2);
-			string arg1 = ToLua.CheckString(L, 3);
-			obj[arg0] = arg1;
-			return 0;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e);
-		}
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	static int _this(IntPtr L)
 	{
 		try
 		{
 			LuaDLL.lua_pushvalue(L, 1);
-			LuaDLL.tolua_bindthis(L, _get_this, _set_this);
+			LuaDLL.tolua_bindthis(L, get_Item, set_Item);
 			return 1;
 		}
 		catch (Exception e)
