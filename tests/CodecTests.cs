@@ -29,5 +29,9 @@ public class CodecTests
         double inLevel = Rms(input, 0, frames * 160);
         double outLevel = Rms(decoded, 4 * 160, decodedSize);
         Assert.InRange(outLevel, inLevel * 0.6, inLevel * 1.4);
+
+        // A last frame cut short is left out; the whole frames before it still decode.
+        Assert.True(OpencoreCodec.decode(amr, amr.Length - 5, out decoded, out decodedSize));
+        Assert.Equal((frames - 1) * 160, decodedSize);
     }
 }

@@ -150,7 +150,7 @@ public static class OpencoreCodec
                     // with the header byte at index 0.
                     DecodeInputProcessBuffer[0] = input[nextInputIndex];
 
-                    if (nextInputIndex + 1 >= input.Length)
+                    if (nextInputIndex + inputSize >= Math.Min(len, input.Length))
                     {
                         break;
                     }
