@@ -76,9 +76,12 @@ namespace LuaFramework {
             if (clip != null)
             {
                 // PlayOneShot volume is scaled by the source volume, so dividing keeps effects at
-                // effectVolume: 0.8 with music at 0.5 gives 1.6. Music volume 0 makes the scale
-                // infinite.
-                BGaudio.PlayOneShot(clip, effectVolume / BGaudio.volume);
+                // effectVolume: 0.8 with music at 0.5 gives 1.6. With music volume 0 the battle
+                // source plays the effect instead.
+                AudioSource source = BGaudio.volume > 0f ? BGaudio : BattleAudio;
+                if (source.volume > 0f) {
+                    source.PlayOneShot(clip, effectVolume / source.volume);
+                }
             }
         }
 
