@@ -65,6 +65,11 @@ public class PlatformUtilsSharp : MonoBehaviour
 
     public static void OpenUrl(string url)
     {
+        if (Application.platform != RuntimePlatform.Android)
+        {
+            Application.OpenURL(url);
+            return;
+        }
         using (var javaClass = new AndroidJavaClass("com.game.utils.URLHelper"))
         {
             javaClass.CallStatic("openURL", url);
@@ -233,6 +238,10 @@ public class PlatformUtilsSharp : MonoBehaviour
         // is cached for the rest of the run.
         if (_IsNotchDevice == null)
         {
+            if (Application.platform != RuntimePlatform.Android)
+            {
+                return false;
+            }
             AndroidJavaClass activityClass = new AndroidJavaClass("com.game.framework.MobilerLuaHelper");
             _IsNotchDevice = activityClass.CallStatic<bool>("isLiuhai");
         }

@@ -1,5 +1,5 @@
 // Stand-in for the engine's UnityEngine.Application. The host sets the paths and the platform;
-// Quit() asks the host to stop.
+// Quit() asks the host to stop; OpenURL only logs.
 namespace UnityEngine
 {
     public enum RuntimePlatform
@@ -56,6 +56,12 @@ namespace UnityEngine
         public static void Quit()
         {
             quitRequested = true;
+        }
+
+        /// <summary>No browser here: the URL is only logged.</summary>
+        public static void OpenURL(string url)
+        {
+            Debug.Log("OpenURL: " + url);
         }
 
         /// <summary>A device without an advertising identifier: answers false and calls nothing.</summary>
