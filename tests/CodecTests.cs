@@ -33,5 +33,10 @@ public class CodecTests
         // A last frame cut short is left out; the whole frames before it still decode.
         Assert.True(OpencoreCodec.decode(amr, amr.Length - 5, out decoded, out decodedSize));
         Assert.Equal((frames - 1) * 160, decodedSize);
+
+        // Encoding stops at len, though the array holds more samples.
+        Assert.True(OpencoreCodec.encode(input, 3 * 160 + 10, 7, out encoded, out encodedSize));
+        Assert.True(OpencoreCodec.decode(encoded, encodedSize, out decoded, out decodedSize));
+        Assert.Equal(3 * 160, decodedSize);
     }
 }

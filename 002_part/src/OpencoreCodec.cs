@@ -75,7 +75,7 @@ public static class OpencoreCodec
                 {
                     // Only whole 160-sample frames (20 ms at 8 kHz) are encoded. A trailing run of
                     // fewer samples is dropped.
-                    if (input.Length - inputProcessLastIndex < ENCODE_INPUT_PROCESS_BUFFER)
+                    if (Math.Min(len, input.Length) - inputProcessLastIndex < ENCODE_INPUT_PROCESS_BUFFER)
                     {
                         break;
                     }
