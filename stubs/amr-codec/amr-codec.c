@@ -1,4 +1,4 @@
-/* Stand-in for the native voice codec "amr-codec" that 002_part/src/OpencoreCodec.cs imports.
+/* Stand-in for the native voice codec "amr-codec" that src/OpencoreCodec.cs imports.
  * It exports the six functions with the signatures OpencoreCodec.cs declares and hands the work
  * to Debian's libopencore-amrnb0 (libopencore-amrnb.so.0), loaded with dlopen. */
 #include <dlfcn.h>
