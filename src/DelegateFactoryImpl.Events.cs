@@ -2,11 +2,12 @@ using System;
 using LuaInterface;
 
 /// <summary>
-/// The wrappers behind the delegate factories of DelegateFactoryImpl.2-6.cs and the factories named
-/// by Register that no other part defines, in the form of Lua_UnityEngine.DelegateFactory.cs. Call
-/// pushes self first only when the wrapper was built with one; CallWithSelf, which the factories bind
-/// when a self table is given, always pushes it, so a Lua method receives self as with a colon call.
-/// A result is read from oldTop + 1, the first value the function returned.
+/// The wrappers behind the delegate factories in the other DelegateFactoryImpl files and the
+/// factories named by Register that no other part defines, in the form of
+/// Lua_UnityEngine.DelegateFactory.cs. Call pushes self first only when the wrapper was built with
+/// one; CallWithSelf, which the factories bind when a self table is given, always pushes it, so a
+/// Lua method receives self as with a colon call. A result is read from oldTop + 1, the first value
+/// the function returned.
 /// </summary>
 public static partial class DelegateFactoryImpl
 {
