@@ -32,8 +32,7 @@ public class StartTests
 
     static string Calls()
     {
-        string calls = lua.DoString<string>("local c = calls calls = '' return c");
-        return calls;
+        return lua.DoString<string>("local c = calls calls = '' return c");
     }
 
     static int HotfixCount(string field)
