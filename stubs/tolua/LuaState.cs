@@ -195,9 +195,8 @@ return mk, newclass, bindthis, getf, setmetatable({}, { __mode = 'v' }), debug.t
             lock (gate)
             {
                 if (L == IntPtr.Zero) return;
-                IntPtr l = L;
-                lua_close(l);
-                states.Remove(l);
+                lua_close(L);
+                states.Remove(L);
                 L = IntPtr.Zero;
             }
         }
