@@ -48,7 +48,7 @@ public class TcpChannelTests
             using (var client = listener.AcceptTcpClient())
             using (var stream = client.GetStream())
             {
-                var length = ReadExactly(stream, 4);
+                var length = ReadExactly(stream, TcpStreamCoDec.msgLengthSize);
                 var body = ReadExactly(stream, (length[0] << 24) | (length[1] << 16) | (length[2] << 8) | length[3]);
                 stream.Write(length);
                 stream.Write(body);
@@ -58,11 +58,11 @@ public class TcpChannelTests
                 using (var gzip = new GZipStream(zipped, CompressionLevel.Fastest, true))
                     gzip.Write(payload);
                 int header = 34 + body[33];
-                var frame = new byte[4 + header + zipped.Length];
-                MiscUtil.Conversion.EndianBitConverter.Big.CopyBytes(frame.Length - 4, frame, 0);
-                Array.Copy(body, 0, frame, 4, header);
-                frame[4 + 20] = 1;
-                zipped.ToArray().CopyTo(frame, 4 + header);
+                var frame = new byte[TcpStreamCoDec.msgLengthSize + header + zipped.Length];
+                MiscUtil.Conversion.EndianBitConverter.Big.CopyBytes(frame.Length - TcpStreamCoDec.msgLengthSize, frame, 0);
+                Array.Copy(body, 0, frame, TcpStreamCoDec.msgLengthSize, header);
+                frame[TcpStreamCoDec.msgLengthSize + 20] = 1;
+                zipped.ToArray().CopyTo(frame, TcpStreamCoDec.msgLengthSize + header);
                 stream.Write(frame, 0, 100);
                 stream.Flush();
                 Thread.Sleep(100);
