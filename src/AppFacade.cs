@@ -41,8 +41,8 @@ public class AppFacade : Facade
         // itself. If the type or the Restart method is missing, the chained reflection calls
         // throw.
         Type program = Instance.GetManager<HotfixCsharpManager>("HotfixCSharp").GetAssmblyByName("Internal/Script/loading.dll.txt").GetType("Loading");
-        var method4 = program.GetMethod("Restart");
-        method4.Invoke(null, null);
+        var restart = program.GetMethod("Restart");
+        restart.Invoke(null, null);
     }
 
 	public void StartBattleTest()
