@@ -166,11 +166,11 @@ public class GoogleSignInManager : ISignInManager  {
             gPlusId = task.Result.UserId;
             idToken = task.Result.IdToken;
         }
-        var tt = new JsonData();
-        tt["isSuccess"] = isSuccess;
-        tt["idToken"] = idToken;
-        tt["gPlusId"] = gPlusId;
-        string responseData = tt.ToJson();
+        var response = new JsonData();
+        response["isSuccess"] = isSuccess;
+        response["idToken"] = idToken;
+        response["gPlusId"] = gPlusId;
+        string responseData = response.ToJson();
         LoginCallBack(responseData);
     }
 
