@@ -117,10 +117,10 @@ public static class FcmManager
         // ContinueWithOnMainThread makes the Lua callback run on Unity's main thread. A null
         // callback skips the report.
         FirebaseMessaging.SubscribeAsync(topic).ContinueWithOnMainThread(task => {
-            var b = LogTaskCompletion(task, "SubscribeAsync");
+            var completed = LogTaskCompletion(task, "SubscribeAsync");
             if (callBack != null)
             {
-                callBack.Call<bool>(b);
+                callBack.Call<bool>(completed);
             }
         });
     }
@@ -129,10 +129,10 @@ public static class FcmManager
     {
         // Reports the same way as SubscribeAsync: true only on a clean completion.
         FirebaseMessaging.UnsubscribeAsync(topic).ContinueWithOnMainThread(task => {
-            var b = LogTaskCompletion(task, "UnsubscribeAsync");
+            var completed = LogTaskCompletion(task, "UnsubscribeAsync");
             if (callBack != null)
             {
-                callBack.Call<bool>(b);
+                callBack.Call<bool>(completed);
             }
         });
     }
