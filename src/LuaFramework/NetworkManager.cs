@@ -49,9 +49,9 @@ namespace LuaFramework {
                 }
                 i++;
             }
-            TcpChannel tmp = new TcpChannel(host, port, tag);
-            tcpChannels.Add(tmp);
-            return tmp;
+            TcpChannel newChannel = new TcpChannel(host, port, tag);
+            tcpChannels.Add(newChannel);
+            return newChannel;
         }
 
         /// <summary>
