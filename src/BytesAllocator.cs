@@ -121,9 +121,9 @@ public static class BytesAllocator
                             offset = len,
                         };
 
-                        var tcList = new LinkedList<ByteChunk>();
-                        tcList.AddLast(extraChunk);
-                        sAllocated[ bytesBuffer ] = tcList;
+                        var chunkList = new LinkedList<ByteChunk>();
+                        chunkList.AddLast(extraChunk);
+                        sAllocated[ bytesBuffer ] = chunkList;
                         sAvailableNodeTree.Add(extraChunk);
                     }
                     else
