@@ -412,9 +412,9 @@ public class FacebookManager : ISignInManager
                 Debug.Log("UserInfoCallBack Error" + result.Error);
                 if (string.IsNullOrEmpty(result.Error))
                 {
-                    var testData = Json.Deserialize(result.RawResult) as IDictionary;
+                    var userInfo = Json.Deserialize(result.RawResult) as IDictionary;
                     // Throws if the response has no "name" key. UserName then stays "".
-                    UserName = testData["name"].ToString();
+                    UserName = userInfo["name"].ToString();
                 }
             }
         }
