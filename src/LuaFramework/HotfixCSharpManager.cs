@@ -15,8 +15,8 @@ namespace LuaFramework
         {
             gameAss = null;
             bool result = true;
-            TextAsset assets = AppFacade.resourceManager.LoadAsset(assemblyPath, null, null, LoadSource.Auto) as TextAsset; ;
-            byte[] loadData = assets.bytes;
+            TextAsset asset = AppFacade.resourceManager.LoadAsset(assemblyPath, null, null, LoadSource.Auto) as TextAsset;
+            byte[] loadData = asset.bytes;
             var md5Str = MD5Helper.ComputeMD5(loadData);
             // 判断dll是否更新
             if (!gameAssMD5Dic.ContainsKey(assemblyPath))
