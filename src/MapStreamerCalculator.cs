@@ -536,7 +536,7 @@ public static partial class MapStreamerCalculator
 
             // Final test in NDC: the tile is split into two triangles, and the frustum corners are
             // checked against each edge.
-            float3x4 _0_1_2_3 = new float3x4
+            float3x4 frustumCornersNDC = new float3x4
             {
                 c0 = WorldToToNDC(frustumOnGroundHitPoint_0,ref WorldToViewPortSpaceTransform),
                 c1 = WorldToToNDC(frustumOnGroundHitPoint_1,ref WorldToViewPortSpaceTransform),
@@ -573,31 +573,31 @@ public static partial class MapStreamerCalculator
             // 对于矩形边界上的所有点，如果通过内部插值法求得的所有点都不在平截头体内部，那么显示块在平截头体外
             // 也就是说：只要矩形任意一边有一个点位于平截体内，则该矩形可见
 
-            var dot1 = nzDot(triangles.c0.c0, triangles.c0.c1, _0_1_2_3.c0)
-                       * nzDot(triangles.c0.c0, triangles.c0.c1, _0_1_2_3.c1)
-                       * nzDot(triangles.c0.c0, triangles.c0.c1, _0_1_2_3.c2)
-                       * nzDot(triangles.c0.c0, triangles.c0.c1, _0_1_2_3.c3);
-            var dot2 = nzDot(triangles.c0.c1, triangles.c0.c2, _0_1_2_3.c0)
-                       * nzDot(triangles.c0.c1, triangles.c0.c2, _0_1_2_3.c1)
-                       * nzDot(triangles.c0.c1, triangles.c0.c2, _0_1_2_3.c2)
-                       * nzDot(triangles.c0.c1, triangles.c0.c2, _0_1_2_3.c3);
-            var dot3 = nzDot(triangles.c0.c2, triangles.c0.c0, _0_1_2_3.c0)
-                       * nzDot(triangles.c0.c2, triangles.c0.c0, _0_1_2_3.c1)
-                       * nzDot(triangles.c0.c2, triangles.c0.c0, _0_1_2_3.c2)
-                       * nzDot(triangles.c0.c2, triangles.c0.c0, _0_1_2_3.c3);
+            var dot1 = nzDot(triangles.c0.c0, triangles.c0.c1, frustumCornersNDC.c0)
+                       * nzDot(triangles.c0.c0, triangles.c0.c1, frustumCornersNDC.c1)
+                       * nzDot(triangles.c0.c0, triangles.c0.c1, frustumCornersNDC.c2)
+                       * nzDot(triangles.c0.c0, triangles.c0.c1, frustumCornersNDC.c3);
+            var dot2 = nzDot(triangles.c0.c1, triangles.c0.c2, frustumCornersNDC.c0)
+                       * nzDot(triangles.c0.c1, triangles.c0.c2, frustumCornersNDC.c1)
+                       * nzDot(triangles.c0.c1, triangles.c0.c2, frustumCornersNDC.c2)
+                       * nzDot(triangles.c0.c1, triangles.c0.c2, frustumCornersNDC.c3);
+            var dot3 = nzDot(triangles.c0.c2, triangles.c0.c0, frustumCornersNDC.c0)
+                       * nzDot(triangles.c0.c2, triangles.c0.c0, frustumCornersNDC.c1)
+                       * nzDot(triangles.c0.c2, triangles.c0.c0, frustumCornersNDC.c2)
+                       * nzDot(triangles.c0.c2, triangles.c0.c0, frustumCornersNDC.c3);
 
-            var dot4 = nzDot(triangles.c1.c0, triangles.c1.c1, _0_1_2_3.c0)
-                       * nzDot(triangles.c1.c0, triangles.c1.c1, _0_1_2_3.c1)
-                       * nzDot(triangles.c1.c0, triangles.c1.c1, _0_1_2_3.c2)
-                       * nzDot(triangles.c1.c0, triangles.c1.c1, _0_1_2_3.c3);
-            var dot5 = nzDot(triangles.c1.c1, triangles.c1.c2, _0_1_2_3.c0)
-                       * nzDot(triangles.c1.c1, triangles.c1.c2, _0_1_2_3.c1)
-                       * nzDot(triangles.c1.c1, triangles.c1.c2, _0_1_2_3.c2)
-                       * nzDot(triangles.c1.c1, triangles.c1.c2, _0_1_2_3.c3);
-            var dot6 = nzDot(triangles.c1.c2, triangles.c1.c0, _0_1_2_3.c0)
-                       * nzDot(triangles.c1.c2, triangles.c1.c0, _0_1_2_3.c1)
-                       * nzDot(triangles.c1.c2, triangles.c1.c0, _0_1_2_3.c2)
-                       * nzDot(triangles.c1.c2, triangles.c1.c0, _0_1_2_3.c3);
+            var dot4 = nzDot(triangles.c1.c0, triangles.c1.c1, frustumCornersNDC.c0)
+                       * nzDot(triangles.c1.c0, triangles.c1.c1, frustumCornersNDC.c1)
+                       * nzDot(triangles.c1.c0, triangles.c1.c1, frustumCornersNDC.c2)
+                       * nzDot(triangles.c1.c0, triangles.c1.c1, frustumCornersNDC.c3);
+            var dot5 = nzDot(triangles.c1.c1, triangles.c1.c2, frustumCornersNDC.c0)
+                       * nzDot(triangles.c1.c1, triangles.c1.c2, frustumCornersNDC.c1)
+                       * nzDot(triangles.c1.c1, triangles.c1.c2, frustumCornersNDC.c2)
+                       * nzDot(triangles.c1.c1, triangles.c1.c2, frustumCornersNDC.c3);
+            var dot6 = nzDot(triangles.c1.c2, triangles.c1.c0, frustumCornersNDC.c0)
+                       * nzDot(triangles.c1.c2, triangles.c1.c0, frustumCornersNDC.c1)
+                       * nzDot(triangles.c1.c2, triangles.c1.c0, frustumCornersNDC.c2)
+                       * nzDot(triangles.c1.c2, triangles.c1.c0, frustumCornersNDC.c3);
 
             // The tile counts as visible unless the summed edge products reach 4.
             isBlockVisible = (dot1 + dot2 + dot3 + dot4 + dot5 + dot6) < 4.0f;
