@@ -107,13 +107,13 @@ public class VirtualTextureManager : Manager
         Sprite result = null;
         // A sprite that fits in an existing atlas only adds to that atlas's count; a new atlas is
         // created only when none fits.
-        foreach (var one in Roots)
+        foreach (var root in Roots)
         {
-            result = InsertFromRoot(originalSprite, onInsertComplete, one);
+            result = InsertFromRoot(originalSprite, onInsertComplete, root);
 
             if (result != null)
             {
-                TextureAtlasRef[one.Atlas]++;
+                TextureAtlasRef[root.Atlas]++;
                 return result;
             }
         }
@@ -291,11 +291,11 @@ public class VirtualTextureManager : Manager
             GameObject.Destroy(releasedTexture);
             TextureAtlasRef.Remove(releasedTexture);
 
-            foreach (var one in Roots)
+            foreach (var root in Roots)
             {
-                if (one.Atlas == releasedTexture)
+                if (root.Atlas == releasedTexture)
                 {
-                    Roots.Remove(one);
+                    Roots.Remove(root);
 
                     break;
                 }
@@ -340,9 +340,9 @@ public class VirtualTextureManager : Manager
         RenderPipelineManager.beginFrameRendering -= UpdateAtlas;
         NeedReleaseSprites.Clear();
         NeedApplyTextures.Clear();
-        foreach (var one in TextureAtlasRef.Keys)
+        foreach (var atlas in TextureAtlasRef.Keys)
         {
-            GameObject.Destroy(one);
+            GameObject.Destroy(atlas);
         }
         TextureAtlasRef.Clear();
         Roots.Clear();
