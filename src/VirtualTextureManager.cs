@@ -187,7 +187,7 @@ public class VirtualTextureManager : Manager
                 spriteRectWidth = (int)originalSprite.rect.width,
                 spriteRectHeight = (int)originalSprite.rect.height,
                 spriteWidth = targetSprite.texture.width,
-                PADDING = 1
+                PADDING = VirtualTextureManager.PADDING
             };
             // One job index per padded pixel: a 4x3 source gives 6*5 = 30 indices, batched one
             // padded row at a time.
@@ -213,7 +213,7 @@ public class VirtualTextureManager : Manager
                 spriteRectWidth = (int)originalSprite.rect.width,
                 spriteRectHeight = (int)originalSprite.rect.height,
                 spriteWidth = targetSprite.texture.width,
-                PADDING = 1
+                PADDING = VirtualTextureManager.PADDING
             };
             var handle = job.Schedule(((int)originalSprite.rect.height + 2*PADDING) * ((int)originalSprite.rect.width + 2*PADDING), (int)originalSprite.rect.width + 2*PADDING);
             NeedApplyTextures[targetSprite.texture].Add(new ApplyTextureJob
