@@ -132,10 +132,9 @@ public class VirtualTextureManager : Manager
 
     private static Sprite InsertFromRoot(Sprite originalSprite, Action onInsertComplete, BinNode root)
     {
-        BinNode currentBinNode = root;
         // The search uses the padded size, so a free leaf must hold the sprite plus two pixels in
         // each direction.
-        var minNode = FindBestBinNode(currentBinNode, (int)originalSprite.rect.width + 2 * PADDING, (int)originalSprite.rect.height + 2 * PADDING, FreeRectChoiceHeuristic.RectBestShortSideFit);
+        var minNode = FindBestBinNode(root, (int)originalSprite.rect.width + 2 * PADDING, (int)originalSprite.rect.height + 2 * PADDING, FreeRectChoiceHeuristic.RectBestShortSideFit);
 
         if (minNode == null)
         {
