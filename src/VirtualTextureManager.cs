@@ -843,7 +843,7 @@ public class VirtualTextureManager : Manager
             sprite[spriteIndex] = originalSprite[originalSpriteIndex];
             sprite[spriteIndex + 1] = originalSprite[originalSpriteIndex + 1];
             sprite[spriteIndex + 2] = originalSprite[originalSpriteIndex + 2];
-            sprite[spriteIndex + 3] = (byte)255;
+            sprite[spriteIndex + 3] = 255;
             
         }
     }
