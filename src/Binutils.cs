@@ -34,11 +34,11 @@ public class Binutils {
         char[] line = (new string(' ', lineLength - System.Environment.NewLine.Length) + 
                        System.Environment.NewLine).ToCharArray();
         
-        StringBuilder result = new StringBuilder((bytesLength + bytesPerLine - 1) / bytesPerLine * (int) lineLength);
+        StringBuilder result = new StringBuilder((bytesLength + bytesPerLine - 1) / bytesPerLine * lineLength);
 
         int column;
         int columnChar;
-        for (int i = 0; i < bytesLength; i += (int) bytesPerLine)
+        for (int i = 0; i < bytesLength; i += bytesPerLine)
         {
             line[0] = HexChars[(i >> 28) & 0xF];
             line[1] = HexChars[(i >> 24) & 0xF];
@@ -53,7 +53,7 @@ public class Binutils {
             column = firstHexColumn;
             columnChar = firstCharColumn;
 
-            for (int j = 0; j < (int) bytesPerLine; j++)
+            for (int j = 0; j < bytesPerLine; j++)
             {
                 if (j > 0 && (j & 7) == 0) column++;
                 
