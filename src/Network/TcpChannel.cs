@@ -434,7 +434,7 @@ namespace Network
             EndianBitConverter.Big.CopyBytes(dataVersion, sendData.bytes, 8 * sizeof(int) + 1 + sendData.offset);
             sendData.bytes[9 * sizeof(int) + 1 + sendData.offset] = (byte)sessionLen;
 
-            var _ = System.Text.Encoding.UTF8.GetBytes(SessionID, 0 , SessionID.Length, sendData.bytes, 9 * sizeof(int) + 1 + 1 + sendData.offset);
+            System.Text.Encoding.UTF8.GetBytes(SessionID, 0 , SessionID.Length, sendData.bytes, 9 * sizeof(int) + 1 + 1 + sendData.offset);
 
             if (data != null)
                 Array.Copy(data, 0, sendData.bytes, 9 * sizeof(int) + 1 + 1 + sessionLen + sendData.offset, dataLen);
