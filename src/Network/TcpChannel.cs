@@ -247,13 +247,13 @@ namespace Network
             if (_state != ConnectionState.STOPPED)
                 return;
 
-            IPAddress myipadd = null;
-            if (!IPAddress.TryParse(host, out myipadd))
+            IPAddress ipAddress = null;
+            if (!IPAddress.TryParse(host, out ipAddress))
             {
-                myipadd = GetTrueIp(Dns.GetHostEntry(host));
+                ipAddress = GetTrueIp(Dns.GetHostEntry(host));
             }
             Socket temSocket = null;
-            if (myipadd.AddressFamily == AddressFamily.InterNetworkV6)
+            if (ipAddress.AddressFamily == AddressFamily.InterNetworkV6)
             {
                 temSocket = new Socket(AddressFamily.InterNetworkV6, SocketType.Stream, ProtocolType.Tcp);
             }
@@ -263,7 +263,7 @@ namespace Network
             }
 
             temSocket.NoDelay = true;
-            IPEndPoint ipend = new IPEndPoint(myipadd, port);
+            IPEndPoint ipend = new IPEndPoint(ipAddress, port);
             Debug.Log("socket begin connect");
 
             var info = new Tuple<ManualResetEvent, Socket>(new ManualResetEvent(false), temSocket);
