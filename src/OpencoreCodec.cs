@@ -17,7 +17,7 @@ public static class OpencoreCodec
 
     private const int DEFAULT_ENCODE_OUTPUT_BUFFER_SIZE = 10240;
 
-    private static short[] EncodeInputProcessBuffer = new short[160];
+    private static short[] EncodeInputProcessBuffer = new short[ENCODE_INPUT_PROCESS_BUFFER];
 
     private const int ENCODE_INPUT_PROCESS_BUFFER = 160;
 
