@@ -163,7 +163,7 @@ public static class OpencoreCodec
 
                     // Each decoded frame is always 160 samples. At least 10240 samples are free
                     // after growth, so one doubling is always enough.
-                    if (DecodeOutputBuffer.Length - nextOutputIndex < ENCODE_INPUT_PROCESS_BUFFER)
+                    if (DecodeOutputBuffer.Length - nextOutputIndex < DECODE_PROCESS_BUFFER_SIZE)
                     {
                         short[] newDecodeOutputBuffer = new short[DecodeOutputBuffer.Length * 2];
 
@@ -172,9 +172,9 @@ public static class OpencoreCodec
                         DecodeOutputBuffer = newDecodeOutputBuffer;
                     }
 
-                    Array.Copy(DecodeProcessBuffer, 0, DecodeOutputBuffer, nextOutputIndex, ENCODE_INPUT_PROCESS_BUFFER);
+                    Array.Copy(DecodeProcessBuffer, 0, DecodeOutputBuffer, nextOutputIndex, DECODE_PROCESS_BUFFER_SIZE);
 
-                    nextOutputIndex += ENCODE_INPUT_PROCESS_BUFFER;
+                    nextOutputIndex += DECODE_PROCESS_BUFFER_SIZE;
                 }
             }
             finally
