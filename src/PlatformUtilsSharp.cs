@@ -214,8 +214,8 @@ public class PlatformUtilsSharp : MonoBehaviour
         // Only Android opens the Java contact screen.
         if (Application.platform == RuntimePlatform.Android)
         {
-            AndroidJavaClass activityClass = new AndroidJavaClass("com.game.framework.MobilerLuaHelper");
-            activityClass.CallStatic("showContact", destination, title, content);
+            AndroidJavaClass androidHelper = new AndroidJavaClass("com.game.framework.MobilerLuaHelper");
+            androidHelper.CallStatic("showContact", destination, title, content);
             return;
         }
         else if (Application.platform == RuntimePlatform.IPhonePlayer)
@@ -242,8 +242,8 @@ public class PlatformUtilsSharp : MonoBehaviour
             {
                 return false;
             }
-            AndroidJavaClass activityClass = new AndroidJavaClass("com.game.framework.MobilerLuaHelper");
-            _IsNotchDevice = activityClass.CallStatic<bool>("isLiuhai");
+            AndroidJavaClass androidHelper = new AndroidJavaClass("com.game.framework.MobilerLuaHelper");
+            _IsNotchDevice = androidHelper.CallStatic<bool>("isLiuhai");
         }
         return _IsNotchDevice.Value;
     }
