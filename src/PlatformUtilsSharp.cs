@@ -103,8 +103,6 @@ public class PlatformUtilsSharp : MonoBehaviour
 
     public static string GetLocalLanguage()
     {
-        SystemLanguage localLanguage = Application.systemLanguage;
-
         string systemLanguageStr = "";
         // Android returns the Java string as is. Other platforms fall through to "en".
         if (Application.platform == RuntimePlatform.Android)
