@@ -76,7 +76,7 @@ namespace LuaFramework {
             {
                 // The scene bundle has to be loaded before SceneManager.LoadScene so the scene can
                 // be found by name.
-                AssetBundle sceneAB = (AssetBundle)BundleManager.LoadTask(loadManager, loadPath.ToLowerInvariant() + ".unity3d", LoadSource.Auto).resource;
+                BundleManager.LoadTask(loadManager, loadPath.ToLowerInvariant() + ".unity3d", LoadSource.Auto);
             }
             else
             {
