@@ -64,7 +64,7 @@ public class VirtualFileSystem
         }
         using (var reader = new BinaryReader(File.OpenRead(path)))
         {
-            indexOffset = EndianBitConverter.Big.ToInt64(reader.ReadBytes(8), 0);
+            indexOffset = EndianBitConverter.Big.ToInt64(reader.ReadBytes(HEADER_SIZE), 0);
             reader.BaseStream.Position = indexOffset;
             int count = EndianBitConverter.Big.ToInt32(reader.ReadBytes(4), 0);
             for (int i = 0; i < count; i++)
@@ -238,7 +238,7 @@ public class VirtualFileSystem
         var bytes = new byte[8];
         EndianBitConverter.Big.CopyBytes(indexOffset, bytes, 0);
         stream.Position = 0;
-        stream.Write(bytes, 0, 8);
+        stream.Write(bytes, 0, HEADER_SIZE);
         stream.Position = indexOffset;
         EndianBitConverter.Big.CopyBytes(allNodes.Count, bytes, 0);
         stream.Write(bytes, 0, 4);
