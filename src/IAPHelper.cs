@@ -47,8 +47,8 @@ public static class IAPHelper
 
         for (int i = 0; i < jsonData.Count;++i)
         {
-            string testID = (string)jsonData[i];
-            priceID.Add(testID);
+            string productID = (string)jsonData[i];
+            priceID.Add(productID);
         }
 
         _IAPManager.Init(priceID);
