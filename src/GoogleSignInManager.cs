@@ -150,9 +150,8 @@ public class GoogleSignInManager : ISignInManager  {
         else if (task.IsCanceled)
         {
             loginState = 2;
-            // Reading Result on a cancelled Task throws, so this branch never reaches the null
-            // check.
-            if (task.Result != null)
+            // A cancelled Task has no Result (reading it throws), so the ids stay empty here.
+            if (task.IsCompletedSuccessfully && task.Result != null)
             {
                 gPlusId = task.Result.UserId;
                 idToken = task.Result.IdToken;

@@ -26,6 +26,13 @@ public class PlatformServiceTests
 
         SignInManager.Logout("GoogleSignIn");
         Assert.False(SignInManager.hasLogin("GoogleSignIn"));
+
+        // A sign-in that the user cancels ends the login as cancelled.
+        SignInManager.Login("GoogleSignIn");
+        Google.GoogleSignIn.Cancel();
+        Assert.True(SpinWait.SpinUntil(() => !SignInManager.IsLogging("GoogleSignIn"), 5000));
+        Assert.Equal(2, SignInManager.LoginResultState("GoogleSignIn"));
+        Assert.False(SignInManager.hasLogin("GoogleSignIn"));
     }
 
     [Fact]

@@ -1,6 +1,6 @@
 // Stand-in for the Google Sign-In plugin (namespace Google). No Google account is on this machine:
 // a sign-in stays pending (IsSignInPending) until a test or the host calls GoogleSignIn.Answer with
-// the user.
+// the user, or GoogleSignIn.Cancel.
 using System;
 using System.Threading.Tasks;
 
@@ -61,6 +61,13 @@ namespace Google
         public static void Answer(GoogleSignInUser user)
         {
             pending.SetResult(user);
+        }
+
+        /// <summary>Test or host control: the user closes the account chooser, which cancels the
+        /// pending sign-in.</summary>
+        public static void Cancel()
+        {
+            pending.SetCanceled();
         }
     }
 }
