@@ -334,10 +334,18 @@ public class VirtualTextureManager : Manager
     /// </summary>
     private static void Destroy()
     {
-        // Unhooked first so UpdateAtlas cannot run against cleared state; pending jobs and
-        // callbacks are dropped without being completed.
+        // Unhooked first so UpdateAtlas cannot run against cleared state; pending copy jobs are
+        // waited for, so none still writes into an atlas destroyed below, and their callbacks are
+        // dropped.
         RenderPipelineManager.beginFrameRendering -= UpdateAtlas;
         NeedReleaseSprites.Clear();
+        foreach (var applyEntry in NeedApplyTextures)
+        {
+            foreach (var job in applyEntry.Value)
+            {
+                job.jobHandler.Complete();
+            }
+        }
         NeedApplyTextures.Clear();
         foreach (var atlas in TextureAtlasRef.Keys)
         {
