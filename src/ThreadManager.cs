@@ -30,11 +30,14 @@ public class ThreadManager : Manager
     private void OnDestroy()
     {
         // Cancel marks each job; .NET can't abort a thread, so each worker runs to its end, and
-        // its result or error callback removes the job under the lock while this loop may still
-        // be enumerating the dictionary.
-        foreach (var job in mThreadJobs)
+        // its result or error callback removes the job under the lock, which this loop holds so
+        // that no job leaves the dictionary while it is enumerated.
+        lock (mThreadJobs)
         {
-            job.Value.Cancel();
+            foreach (var job in mThreadJobs)
+            {
+                job.Value.Cancel();
+            }
         }
     }
 
